@@ -1,0 +1,17 @@
+using DradaTix.Services;
+using DradaTix.ViewModels;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace DradaTix.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class EditPage : ContentPage
+    {
+        /// <summary>
+        /// Defaults to false for each new page instance.
+        /// </summary>
+        bool lightingButtonFlag = false;
+    }
+}

@@ -1,0 +1,23 @@
+using DradaTix.DependencyServices;
+using DradaTix.Models;
+using DradaTix.Services.API;
+using DradaTix.Utils;
+using DradaTix.ViewModels;
+using DradaTix.ViewModels.Popups;
+using Rg.Plugins.Popup.Pages;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Microsoft.Extensions.DependencyInjection;
+using Xamarin.CommunityToolkit.Extensions;
+
+namespace DradaTix.Views.Popups
+{
+    public enum PayWay
+    {
+        /// <summary>
+        /// Ali is the default value of a PayWay.
+        /// </summary>
+        Ali, WeChat
+    }
+}
