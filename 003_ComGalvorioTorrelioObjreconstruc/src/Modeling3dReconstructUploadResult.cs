@@ -54,7 +54,7 @@ namespace Com.Galvorio.Torrelio.Objreconstructsdk.Cloud {
 		{
 			// A handle that is already set means a derived constructor or Java-side activation has
 			// created the peer. Creating another Java object here would leave that one orphaned.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -73,7 +73,7 @@ namespace Com.Galvorio.Torrelio.Objreconstructsdk.Cloud {
 		[global::Android.Runtime.RegisterAttribute (".ctor", "(Ljava/lang/String;Z)V", "")]
 		public unsafe Modeling3dReconstructUploadResult (string? p0, bool p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			// A null p0 becomes a null Java reference. The local reference made here lives only

@@ -52,7 +52,7 @@ namespace Com.Galvorio.Torrelio.Objreconstructsdk.Cloud.Rebody {
 		{
 			// Returns early when a subclass constructor or Java-side activation has already bound
 			// a handle, so only one Java object backs this wrapper.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -68,7 +68,7 @@ namespace Com.Galvorio.Torrelio.Objreconstructsdk.Cloud.Rebody {
 		[global::Android.Runtime.RegisterAttribute (".ctor", "(Ljava/lang/String;)V", "")]
 		public unsafe BaseTaskRequest (string? p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			// A null p0 reaches the Java constructor as a null String.
@@ -89,7 +89,7 @@ namespace Com.Galvorio.Torrelio.Objreconstructsdk.Cloud.Rebody {
 		[global::Android.Runtime.RegisterAttribute (".ctor", "(Ljava/lang/String;Ljava/lang/Integer;)V", "")]
 		public unsafe BaseTaskRequest (string? p0, global::Java.Lang.Integer? p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native_p0 = JNIEnv.NewString (p0);

@@ -52,7 +52,7 @@ namespace Com.Galvorio.Torrelio.Objreconstructsdk.Cloud.Rebody {
 		{
 			// Skips creation when a subclass constructor or Java-side activation has already bound
 			// a handle, so no second Java object is made.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -69,7 +69,7 @@ namespace Com.Galvorio.Torrelio.Objreconstructsdk.Cloud.Rebody {
 		[global::Android.Runtime.RegisterAttribute (".ctor", "(ILjava/lang/String;)V", "")]
 		public unsafe BaseTaskResponse (int p0, string? p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			// In this overload p0 is passed by value, so only p1 needs a local reference.
@@ -91,7 +91,7 @@ namespace Com.Galvorio.Torrelio.Objreconstructsdk.Cloud.Rebody {
 		[global::Android.Runtime.RegisterAttribute (".ctor", "(Ljava/lang/String;)V", "")]
 		public unsafe BaseTaskResponse (string? p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			// This overload and the (int, string) one map to different Java constructors. Their
@@ -111,7 +111,7 @@ namespace Com.Galvorio.Torrelio.Objreconstructsdk.Cloud.Rebody {
 		[global::Android.Runtime.RegisterAttribute (".ctor", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
 		public unsafe BaseTaskResponse (string? p0, string? p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native_p0 = JNIEnv.NewString (p0);

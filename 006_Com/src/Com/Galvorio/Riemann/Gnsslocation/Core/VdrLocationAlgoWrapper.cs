@@ -124,7 +124,6 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core
 			return cb_vdrProcess_Lcom_galvorio_riemann_gnsslocation_core_bean_obs_Pvt_arrayLcom_galvorio_riemann_gnsslocation_core_bean_obs_GnssClock_arrayLcom_galvorio_riemann_gnsslocation_core_bean_obs_SatelliteMeasurement_Lcom_galvorio_riemann_gnsslocation_core_bean_sensor_MotionSensors_Lcom_galvorio_riemann_gnsslocation_core_bean_obs_Pvt_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_VdrProcess_Lcom_galvorio_riemann_gnsslocation_core_bean_obs_Pvt_arrayLcom_galvorio_riemann_gnsslocation_core_bean_obs_GnssClock_arrayLcom_galvorio_riemann_gnsslocation_core_bean_obs_SatelliteMeasurement_Lcom_galvorio_riemann_gnsslocation_core_bean_sensor_MotionSensors_Lcom_galvorio_riemann_gnsslocation_core_bean_obs_Pvt_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3, IntPtr native_p4)
 		{
 			// This is the entry point Java calls when a managed subclass overrides VdrProcess. All
@@ -205,7 +204,6 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core
 			return cb_vdrStart_Lcom_galvorio_riemann_gnsslocation_core_bean_DeviceInfo_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_VdrStart_Lcom_galvorio_riemann_gnsslocation_core_bean_DeviceInfo_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			// Java calls this entry when a managed subclass overrides VdrStart. The string is
@@ -248,7 +246,6 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core
 			return cb_vdrStop;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_VdrStop (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Galvorio.Riemann.Gnsslocation.Core.VdrLocationAlgoWrapper __this = global::Java.Lang.Object.GetObject<global::Com.Galvorio.Riemann.Gnsslocation.Core.VdrLocationAlgoWrapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -275,7 +272,6 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core
 			return cb_vdrUpdateEphemeris_Lcom_galvorio_riemann_gnsslocation_core_bean_eph_Ephemeris_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_VdrUpdateEphemeris_Lcom_galvorio_riemann_gnsslocation_core_bean_eph_Ephemeris_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Galvorio.Riemann.Gnsslocation.Core.VdrLocationAlgoWrapper __this = global::Java.Lang.Object.GetObject<global::Com.Galvorio.Riemann.Gnsslocation.Core.VdrLocationAlgoWrapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

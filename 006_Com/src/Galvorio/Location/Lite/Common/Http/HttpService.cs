@@ -182,7 +182,7 @@ namespace Galvorio.Location.Lite.Common.Http {
 			/// <summary>
 			/// Vw and the first yn overload have the same JNI signature. Only the Java name at the
 			/// start of __id selects which method runs, so these strings must not be swapped
-			/// between Execute and MethodYN.
+			/// between Execute and Send.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("Vw", "(Lcom/galvorio/location/lite/common/http/HttpConfigInfo;Lcom/galvorio/location/lite/common/http/request/BaseRequest;)Lcom/galvorio/location/lite/common/http/response/ResponseInfo;", "GetVw_Lcom_galvorio_location_lite_common_http_HttpConfigInfo_Lcom_galvorio_location_lite_common_http_request_BaseRequest_Handler")]
 			public override unsafe global::Galvorio.Location.Lite.Common.Http.Response.ResponseInfo Execute (global::Galvorio.Location.Lite.Common.Http.HttpConfigInfo p0, global::Galvorio.Location.Lite.Common.Http.Request.BaseRequest p1)
@@ -216,12 +216,12 @@ namespace Galvorio.Location.Lite.Common.Http {
 				global::Galvorio.Location.Lite.Common.Http.HttpService.HttpExecutor __this = global::Java.Lang.Object.GetObject<global::Galvorio.Location.Lite.Common.Http.HttpService.HttpExecutor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Galvorio.Location.Lite.Common.Http.HttpConfigInfo p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Location.Lite.Common.Http.HttpConfigInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
 				global::Galvorio.Location.Lite.Common.Http.Request.BaseRequest p1 = global::Java.Lang.Object.GetObject<global::Galvorio.Location.Lite.Common.Http.Request.BaseRequest> (native_p1, JniHandleOwnership.DoNotTransfer);
-				return JNIEnv.ToLocalJniHandle (__this.MethodYN (p0, p1));
+				return JNIEnv.ToLocalJniHandle (__this.Send (p0, p1));
 			}
 #pragma warning restore 0169
 
 			[global::Android.Runtime.RegisterAttribute ("yn", "(Lcom/galvorio/location/lite/common/http/HttpConfigInfo;Lcom/galvorio/location/lite/common/http/request/BaseRequest;)Lcom/galvorio/location/lite/common/http/response/ResponseInfo;", "GetMethodYN_Lcom_galvorio_location_lite_common_http_HttpConfigInfo_Lcom_galvorio_location_lite_common_http_request_BaseRequest_Handler")]
-			public override unsafe global::Galvorio.Location.Lite.Common.Http.Response.ResponseInfo MethodYN (global::Galvorio.Location.Lite.Common.Http.HttpConfigInfo p0, global::Galvorio.Location.Lite.Common.Http.Request.BaseRequest p1)
+			public override unsafe global::Galvorio.Location.Lite.Common.Http.Response.ResponseInfo Send (global::Galvorio.Location.Lite.Common.Http.HttpConfigInfo p0, global::Galvorio.Location.Lite.Common.Http.Request.BaseRequest p1)
 			{
 				const string __id = "yn.(Lcom/galvorio/location/lite/common/http/HttpConfigInfo;Lcom/galvorio/location/lite/common/http/request/BaseRequest;)Lcom/galvorio/location/lite/common/http/response/ResponseInfo;";
 				try {
@@ -255,7 +255,7 @@ namespace Galvorio.Location.Lite.Common.Http {
 				global::Galvorio.Location.Lite.Common.Http.HttpConfigInfo p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Location.Lite.Common.Http.HttpConfigInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
 				global::Galvorio.Location.Lite.Common.Http.Request.BaseRequest p1 = global::Java.Lang.Object.GetObject<global::Galvorio.Location.Lite.Common.Http.Request.BaseRequest> (native_p1, JniHandleOwnership.DoNotTransfer);
 				global::Galvorio.Location.Lite.Common.Http.IHttpRequestListener p2 = global::Java.Lang.Object.GetObject<global::Galvorio.Location.Lite.Common.Http.IHttpRequestListener> (native_p2, JniHandleOwnership.DoNotTransfer);
-				__this.MethodYNdC (p0, p1, p2);
+				__this.Enqueue (p0, p1, p2);
 			}
 #pragma warning restore 0169
 
@@ -263,7 +263,7 @@ namespace Galvorio.Location.Lite.Common.Http {
 			/// No value returns from Java on this overload, so any outcome has to reach p2.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("yn", "(Lcom/galvorio/location/lite/common/http/HttpConfigInfo;Lcom/galvorio/location/lite/common/http/request/BaseRequest;Lcom/galvorio/location/lite/common/http/dC;)V", "GetMethodYNdC_Lcom_galvorio_location_lite_common_http_HttpConfigInfo_Lcom_galvorio_location_lite_common_http_request_BaseRequest_Lcom_galvorio_location_lite_common_http_dC_Handler")]
-			public override unsafe void MethodYNdC (global::Galvorio.Location.Lite.Common.Http.HttpConfigInfo p0, global::Galvorio.Location.Lite.Common.Http.Request.BaseRequest p1, global::Galvorio.Location.Lite.Common.Http.IHttpRequestListener p2)
+			public override unsafe void Enqueue (global::Galvorio.Location.Lite.Common.Http.HttpConfigInfo p0, global::Galvorio.Location.Lite.Common.Http.Request.BaseRequest p1, global::Galvorio.Location.Lite.Common.Http.IHttpRequestListener p2)
 			{
 				const string __id = "yn.(Lcom/galvorio/location/lite/common/http/HttpConfigInfo;Lcom/galvorio/location/lite/common/http/request/BaseRequest;Lcom/galvorio/location/lite/common/http/dC;)V";
 				try {

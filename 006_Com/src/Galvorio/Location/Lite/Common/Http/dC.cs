@@ -141,7 +141,7 @@ namespace Galvorio.Location.Lite.Common.Http {
 		{
 			global::Galvorio.Location.Lite.Common.Http.ResponseCallbackStub __this = global::Java.Lang.Object.GetObject<global::Galvorio.Location.Lite.Common.Http.ResponseCallbackStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Galvorio.Location.Lite.Common.Http.Response.ResponseInfo p0 = global::Java.Lang.Object.GetObject<global::Galvorio.Location.Lite.Common.Http.Response.ResponseInfo> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.MethodYN (p0);
+			__this.OnResponse (p0);
 		}
 #pragma warning restore 0169
 
@@ -149,7 +149,7 @@ namespace Galvorio.Location.Lite.Common.Http {
 		/// Subclasses implement this to receive the response. p0 may be null.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("yn", "(Lcom/galvorio/location/lite/common/http/response/ResponseInfo;)V", "GetMethodYN_Lcom_galvorio_location_lite_common_http_response_ResponseInfo_Handler")]
-		public abstract void MethodYN (global::Galvorio.Location.Lite.Common.Http.Response.ResponseInfo? p0);
+		public abstract void OnResponse (global::Galvorio.Location.Lite.Common.Http.Response.ResponseInfo? p0);
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/location/lite/common/http/dC$yn", typeof (ResponseCallbackStub));
 	}
@@ -171,7 +171,7 @@ namespace Galvorio.Location.Lite.Common.Http {
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("yn", "(Lcom/galvorio/location/lite/common/http/response/ResponseInfo;)V", "GetMethodYN_Lcom_galvorio_location_lite_common_http_response_ResponseInfo_Handler")]
-		public override unsafe void MethodYN (global::Galvorio.Location.Lite.Common.Http.Response.ResponseInfo? p0)
+		public override unsafe void OnResponse (global::Galvorio.Location.Lite.Common.Http.Response.ResponseInfo? p0)
 		{
 			const string __id = "yn.(Lcom/galvorio/location/lite/common/http/response/ResponseInfo;)V";
 			try {

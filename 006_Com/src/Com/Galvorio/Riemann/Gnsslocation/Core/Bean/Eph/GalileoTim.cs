@@ -151,7 +151,7 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Eph {
 		{
 			// A handle is already set when a subclass constructor or the runtime has bound this
 			// peer, so creating another Java object here would leave it orphaned.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
 				return;
 
 			const string __id = "()V";
@@ -309,7 +309,7 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Eph {
 			[Register (".ctor", "()V", "")]
 			public unsafe Builder () : base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+				if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
 					return;
 
 				const string __id = "()V";

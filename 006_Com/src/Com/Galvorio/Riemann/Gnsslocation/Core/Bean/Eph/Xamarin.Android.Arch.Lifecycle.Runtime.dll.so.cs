@@ -8,7 +8,7 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Eph {
 	/// binds one that already exists.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/galvorio/riemann/gnsslocation/core/bean/eph/GpsIon", DoNotGenerateAcw=true)]
-	public class GpsIon : global::Java.Lang.Object {
+	public unsafe class GpsIon : global::Java.Lang.Object {
 
 		/// <summary>
 		/// Key for every field and method lookup in this class. The class name must match the Java

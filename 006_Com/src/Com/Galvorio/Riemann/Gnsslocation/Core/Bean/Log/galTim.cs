@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Log {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.riemann.gnsslocation.core.bean.log']/class[@name='GalTim']"
 	[global::Android.Runtime.Register ("com/galvorio/riemann/gnsslocation/core/bean/log/GalTim", DoNotGenerateAcw=true)]
-	public class GalTim : global::Java.Lang.Object {
+	public unsafe class GalTim : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.galvorio.riemann.gnsslocation.core.bean.log']/class[@name='GalTim']/field[@name='a0']"
 		[Register ("a0")]
 		public double ClockBias {

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Log {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.riemann.gnsslocation.core.bean.log']/class[@name='GloAlm']"
 	[global::Android.Runtime.Register ("com/galvorio/riemann/gnsslocation/core/bean/log/GloAlm", DoNotGenerateAcw=true)]
-	public class GloAlm : global::Java.Lang.Object {
+	public unsafe class GloAlm : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.galvorio.riemann.gnsslocation.core.bean.log']/class[@name='GloAlm']/field[@name='gloAlmItemList']"
 		[Register ("gloAlmItemList")]
 		public global::System.Collections.IList GloAlmItemList {

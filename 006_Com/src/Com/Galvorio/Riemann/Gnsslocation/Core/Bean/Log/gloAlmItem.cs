@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Log {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.riemann.gnsslocation.core.bean.log']/class[@name='GloAlmItem']"
 	[global::Android.Runtime.Register ("com/galvorio/riemann/gnsslocation/core/bean/log/GloAlmItem", DoNotGenerateAcw=true)]
-	public class GloAlmItem : global::Java.Lang.Object {
+	public unsafe class GloAlmItem : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.galvorio.riemann.gnsslocation.core.bean.log']/class[@name='GloAlmItem']/field[@name='c']"
 		[Register ("c")]
 		public int HealthFlag {

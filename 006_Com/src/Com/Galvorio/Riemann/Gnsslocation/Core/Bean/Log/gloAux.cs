@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Log {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.riemann.gnsslocation.core.bean.log']/class[@name='GloAux']"
 	[global::Android.Runtime.Register ("com/galvorio/riemann/gnsslocation/core/bean/log/GloAux", DoNotGenerateAcw=true)]
-	public class GloAux : global::Java.Lang.Object {
+	public unsafe class GloAux : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.galvorio.riemann.gnsslocation.core.bean.log']/class[@name='GloAux']/field[@name='gloAuxItemList']"
 		[Register ("gloAuxItemList")]
 		public global::System.Collections.IList GloAuxItemList {

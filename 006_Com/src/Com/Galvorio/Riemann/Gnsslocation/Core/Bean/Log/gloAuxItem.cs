@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Log {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.riemann.gnsslocation.core.bean.log']/class[@name='GloAuxItem']"
 	[global::Android.Runtime.Register ("com/galvorio/riemann/gnsslocation/core/bean/log/GloAuxItem", DoNotGenerateAcw=true)]
-	public class GloAuxItem : global::Java.Lang.Object {
+	public unsafe class GloAuxItem : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.galvorio.riemann.gnsslocation.core.bean.log']/class[@name='GloAuxItem']/field[@name='channelNumber']"
 		[Register ("channelNumber")]
 		public int ChannelNumber {

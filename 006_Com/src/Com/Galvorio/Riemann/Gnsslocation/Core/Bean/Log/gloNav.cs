@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Log {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.riemann.gnsslocation.core.bean.log']/class[@name='GloNav']"
 	[global::Android.Runtime.Register ("com/galvorio/riemann/gnsslocation/core/bean/log/GloNav", DoNotGenerateAcw=true)]
-	public class GloNav : global::Java.Lang.Object {
+	public unsafe class GloNav : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.galvorio.riemann.gnsslocation.core.bean.log']/class[@name='GloNav']/field[@name='gloNavItemList']"
 		[Register ("gloNavItemList")]
 		public global::System.Collections.IList GloNavItemList {

@@ -128,7 +128,7 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor {
 				// name, a dot, and the JNI signature: no arguments, returning a Builder.
 				const string __id = "aSensorAccInput.()Lcom/galvorio/riemann/gnsslocation/core/bean/sensor/SensorAccInput$Builder;";
 			
-				using (var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null)) {
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null); {
 					// A zero handle from Java comes back as null. Otherwise GetObject takes
 					// ownership of the local reference.
 					return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor.SensorAccInput.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -144,7 +144,7 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor {
 			
 				// Builder is sealed, so no managed override of build has to be considered. The
 				// call dispatches on the Java object.
-				using (var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null)) {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null); {
 					// The result is the finished sample, not a Builder. It is null if the Java
 					// method returns null.
 					return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor.SensorAccInput> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -158,7 +158,7 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor {
 			{
 				const string __id = "but.()Lcom/galvorio/riemann/gnsslocation/core/bean/sensor/SensorAccInput$Builder;";
 			
-				using (var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null)) {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null); {
 					return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor.SensorAccInput.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
@@ -174,7 +174,7 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor {
 				// count, order and types must agree with the descriptor.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0);
-				using (var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args)) {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args); {
 					// If the returned Java object already has a managed peer, GetObject hands back
 					// that existing wrapper instead of a new one.
 					return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor.SensorAccInput.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -190,7 +190,7 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor {
 			
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0);
-				using (var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args)) {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args); {
 					return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor.SensorAccInput.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
@@ -204,7 +204,7 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor {
 			
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0);
-				using (var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args)) {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args); {
 					return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor.SensorAccInput.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
@@ -220,7 +220,7 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor {
 				// descriptor.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0);
-				using (var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args)) {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args); {
 					return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor.SensorAccInput.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 

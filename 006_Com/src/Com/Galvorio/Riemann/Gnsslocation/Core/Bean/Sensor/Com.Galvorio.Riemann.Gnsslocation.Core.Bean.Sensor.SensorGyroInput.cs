@@ -125,7 +125,7 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor {
 				// returns a Builder.
 				const string __id = "aSensorGyroInput.()Lcom/galvorio/riemann/gnsslocation/core/bean/sensor/SensorGyroInput$Builder;";
 			
-				using (var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null)) {
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null); {
 					// A null result from Java maps to null. A non-null local reference becomes
 					// owned by the wrapper.
 					return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor.SensorGyroInput.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -141,7 +141,7 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor {
 			
 				// Because Builder is sealed, no managed subclass can override build, so the call
 				// goes straight to the Java object.
-				using (var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null)) {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null); {
 					// This returns a SensorGyroInput, not a Builder. It is null if Java returns
 					// null.
 					return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor.SensorGyroInput> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -155,7 +155,7 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor {
 			{
 				const string __id = "but.()Lcom/galvorio/riemann/gnsslocation/core/bean/sensor/SensorGyroInput$Builder;";
 			
-				using (var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null)) {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null); {
 					return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor.SensorGyroInput.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
@@ -171,7 +171,7 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor {
 				// slots must follow the signature.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0);
-				using (var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args)) {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args); {
 					// When the returned Java object already has a managed wrapper, GetObject
 					// returns that wrapper.
 					return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor.SensorGyroInput.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -188,7 +188,7 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor {
 				// This holds one double argument, matching "(D)" in the signature.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0);
-				using (var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args)) {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args); {
 					return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor.SensorGyroInput.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
@@ -202,7 +202,7 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor {
 			
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0);
-				using (var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args)) {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args); {
 					return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor.SensorGyroInput.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
@@ -216,7 +216,7 @@ namespace Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor {
 			
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0);
-				using (var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args)) {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args); {
 					return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Riemann.Gnsslocation.Core.Bean.Sensor.SensorGyroInput.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 

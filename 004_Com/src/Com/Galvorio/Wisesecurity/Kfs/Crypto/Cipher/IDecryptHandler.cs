@@ -1,0 +1,21 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Galvorio.Wisesecurity.Kfs.Crypto.Cipher {
+	// Implemented by CredentialDecryptHandler; the Java name follows the binding's I-prefix rule.
+	[global::Android.Runtime.Register ("com/galvorio/wisesecurity/kfs/crypto/cipher/DecryptHandler", DoNotGenerateAcw=true)]
+	public partial interface IDecryptHandler : IJavaObject, IJavaPeerable {
+		[global::Android.Runtime.Register ("from", "([B)Lcom/galvorio/wisesecurity/kfs/crypto/cipher/DecryptHandler;", "")]
+		IDecryptHandler? From (byte[]? p0);
+
+		[global::Android.Runtime.Register ("fromBase64", "(Ljava/lang/String;)Lcom/galvorio/wisesecurity/kfs/crypto/cipher/DecryptHandler;", "")]
+		IDecryptHandler? FromBase64 (string? p0);
+
+		[global::Android.Runtime.Register ("fromBase64Url", "(Ljava/lang/String;)Lcom/galvorio/wisesecurity/kfs/crypto/cipher/DecryptHandler;", "")]
+		IDecryptHandler? FromBase64Url (string? p0);
+
+		[global::Android.Runtime.Register ("fromHex", "(Ljava/lang/String;)Lcom/galvorio/wisesecurity/kfs/crypto/cipher/DecryptHandler;", "")]
+		IDecryptHandler? FromHex (string? p0);
+	}
+}

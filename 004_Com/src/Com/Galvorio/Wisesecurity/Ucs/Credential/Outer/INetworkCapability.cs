@@ -1,0 +1,9 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Galvorio.Wisesecurity.Ucs.Credential.Outer {
+	[global::Android.Runtime.Register ("com/galvorio/wisesecurity/ucs/credential/outer/NetworkCapability", DoNotGenerateAcw=true)]
+	public partial interface INetworkCapability : IJavaObject, IJavaPeerable {
+	}
+}
