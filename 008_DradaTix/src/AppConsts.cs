@@ -8,7 +8,7 @@ namespace DradaTix
         /// </summary>
         public const string JavaApiClientName = "JavaApiClientName";
 
-        public static string MemberUrl => "https://www.scanner-member.example:100/"; //prd
+        public static string MemberUrl { get; } = System.Environment.GetEnvironmentVariable("DRADATIX_MEMBER_URL") ?? "https://www.scanner-member.example:100/"; //prd
         /// <summary>
         /// Constant, so branches on IsDev are fixed when compiled.
         /// </summary>

@@ -5,7 +5,7 @@ using DradaTix.Data.Models;
 using DradaTix.DependencyServices;
 using DradaTix.Models;
 using DradaTix.Utils;
-using DradaTix.Utils.Api;
+using static DradaTix.Utils.Api;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

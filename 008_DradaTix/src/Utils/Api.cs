@@ -13,7 +13,7 @@ namespace DradaTix.Utils
         /// <summary>
         /// Api通讯链接
         /// </summary>
-        public const string ApiUrl = "https://api.scanner.example:81/GalveTor/"; 
+        public static readonly string ApiUrl = System.Environment.GetEnvironmentVariable("DRADATIX_API_URL") ?? "https://api.scanner.example:81/GalveTor/"; 
 
         /// <summary>
         /// Two bases are in use. ApiUrl serves the older paths, which often end in ".do", and
@@ -21,7 +21,7 @@ namespace DradaTix.Utils
         /// Base property, and some members pick the other base directly, so check the member before
         /// moving an endpoint.
         /// </summary>
-        public const string ApiUrl2 = "https://api.scanner.example:86/api/";
+        public static readonly string ApiUrl2 = System.Environment.GetEnvironmentVariable("DRADATIX_API_URL2") ?? "https://api.scanner.example:86/api/";
 
         /// <summary>
         /// ApplePay
@@ -750,7 +750,7 @@ namespace DradaTix.Utils
             /// <summary>
             /// 基础Api接口
             /// </summary>
-            public const string Base = "https://api.scanner.example:86/api/";
+            public static readonly string Base = System.Environment.GetEnvironmentVariable("DRADATIX_API_URL2") ?? "https://api.scanner.example:86/api/";
             
             /// <summary>
             /// 输出模型信息接口

@@ -166,6 +166,8 @@ namespace DradaTix.Utils
             return String.Format("<RSAKeyValue><Modulus>{0}</Modulus><Exponent>{1}</Exponent></RSAKeyValue>", Modulus, Exponent);
         }
 
+        static string rsaKey, rsaKey2;
+
         public static string RSAEncrypt(string content)
         {
             // A null input becomes an empty string so Encoding.GetBytes does not throw.
@@ -174,7 +176,7 @@ namespace DradaTix.Utils
                 content = "";
             }
 
-            string publickey = RSAPublicKeyJava2DotNet("MIIBIjANBgkqhkiG9w0BAQEFAAOCAQ8AMIIBCgKCAQEAvy3P54+dXFPwO43C9e8IgeIwimWwL7WMpQ0BGgcc3UIznI1FP1EBvw12UvJBsyPLILS0ueGjVcSfYClstCb0Qd7X/Hdlr3iD8b6Ysc6OnKirKpnSLCtWwbt7Y+EtQjeUUfAK20e/0VS/2IoA1cq3m/hL6zGyDHcwhAhvcu2+geFPTp1Px2YS+8prwbV5Dm4+d85Tygj2FjgScaPhF/IjmSuqC7prPVRfFu3I+2b2eyJE2JeDf2C/y8r935+SWlJn7EJKYcVDmI+YkT4WKH1BbBMFAUss1jjj0PMuSOx4z/hkGbYN3LjBBoYrld/Nu+RoXQ8BQIc6DXkJqGPE9PdfQQIDAQAB");
+            string publickey = RSAPublicKeyJava2DotNet(rsaKey ??= Environment.GetEnvironmentVariable("DRADATIX_RSA_KEY") ?? "MIIBIjANBgkqhkiG9w0BAQEFAAOCAQ8AMIIBCgKCAQEAvy3P54+dXFPwO43C9e8IgeIwimWwL7WMpQ0BGgcc3UIznI1FP1EBvw12UvJBsyPLILS0ueGjVcSfYClstCb0Qd7X/Hdlr3iD8b6Ysc6OnKirKpnSLCtWwbt7Y+EtQjeUUfAK20e/0VS/2IoA1cq3m/hL6zGyDHcwhAhvcu2+geFPTp1Px2YS+8prwbV5Dm4+d85Tygj2FjgScaPhF/IjmSuqC7prPVRfFu3I+2b2eyJE2JeDf2C/y8r935+SWlJn7EJKYcVDmI+YkT4WKH1BbBMFAUss1jjj0PMuSOx4z/hkGbYN3LjBBoYrld/Nu+RoXQ8BQIc6DXkJqGPE9PdfQQIDAQAB");
             RSACryptoServiceProvider raobj = new RSACryptoServiceProvider();
             raobj.FromXmlString(publickey);
             // false selects PKCS#1 v1.5 padding. With this padding, the UTF-8 input must be at
@@ -184,7 +186,7 @@ namespace DradaTix.Utils
         }
         public static string RSAEncrypt2(string publickey,string content)
         {
-            publickey= RSAPublicKeyJava2DotNet("MIIBIjANBgkqhkiG9w0BAQEFAAOCAQ8AMIIBCgKCAQEAx1muTjAfcX2pl/AaBwUw3VcwVtdWD4LNOORucaKq7/FyV1uTOAKkTrphl7ENghQey6Fj8Np07Xa6IElFep+yAXxwfTIS6KQzuNu8Tp/f9opoKLc2avXSGDPeheXfHBUnXTmhtd32l/sEChkj6CFKIyEkd7nzc54l4ioKufBIXITwjVi2xfU5U2DuyvTWtisfpIBns8Dj8BRuRqQTYVhOyFyZycsY3sO+tKv9AseOwz4v/fgQ1NaE08Tap8HlSIhPoW/OVYYMlOJq5U6bfAPV48yJ2Ou9SUWvhrUea9AxKqRFwpLq4TJVvST0unwbc3SbOpAtCpka5WpoYFjzb2OEFQIDAQAB");
+            publickey= RSAPublicKeyJava2DotNet(rsaKey2 ??= Environment.GetEnvironmentVariable("DRADATIX_RSA_KEY2") ?? "MIIBIjANBgkqhkiG9w0BAQEFAAOCAQ8AMIIBCgKCAQEAx1muTjAfcX2pl/AaBwUw3VcwVtdWD4LNOORucaKq7/FyV1uTOAKkTrphl7ENghQey6Fj8Np07Xa6IElFep+yAXxwfTIS6KQzuNu8Tp/f9opoKLc2avXSGDPeheXfHBUnXTmhtd32l/sEChkj6CFKIyEkd7nzc54l4ioKufBIXITwjVi2xfU5U2DuyvTWtisfpIBns8Dj8BRuRqQTYVhOyFyZycsY3sO+tKv9AseOwz4v/fgQ1NaE08Tap8HlSIhPoW/OVYYMlOJq5U6bfAPV48yJ2Ou9SUWvhrUea9AxKqRFwpLq4TJVvST0unwbc3SbOpAtCpka5WpoYFjzb2OEFQIDAQAB");
             RSACryptoServiceProvider raobj = new RSACryptoServiceProvider();
             raobj.FromXmlString(publickey);
             // Unlike RSAEncrypt, content is not null-checked, so a null here makes GetBytes throw.

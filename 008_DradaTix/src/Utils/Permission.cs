@@ -3,7 +3,6 @@ using DradaTix.DependencyServices;
 using System;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
-using Xamarin.Essentials.Interfaces;
 using Xamarin.Forms;
 
 namespace DradaTix.Utils

@@ -12,7 +12,7 @@ using DradaTix.DependencyServices;
 using DradaTix.Models;
 using DradaTix.Services;
 using DradaTix.Utils;
-using DradaTix.Utils.Api;
+using static DradaTix.Utils.Api;
 using DradaTix.Views;
 using DradaTix.Views.Controls;
 using DradaTix.Views.Popups;

@@ -1,6 +1,6 @@
 using DradaTix.DependencyServices;
 using DradaTix.Utils;
-using DradaTix.Utils.Api;
+using static DradaTix.Utils.Api;
 using DradaTix.Views.Popups;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 using DradaTix.Data.Models;
 using DradaTix.Utils;
-using DradaTix.Utils.Api;
+using static DradaTix.Utils.Api;
 using DradaTix.Views;
 using System;
 using System.Collections.ObjectModel;

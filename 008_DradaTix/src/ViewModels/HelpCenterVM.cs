@@ -1,5 +1,5 @@
 using DradaTix.Utils;
-using DradaTix.Utils.Api;
+using static DradaTix.Utils.Api;
 using DradaTix.Views;
 using DradaTix.Views.Help;
 using System;

@@ -3,7 +3,7 @@ using Rg.Plugins.Popup.Services;
 using DradaTix.DependencyServices;
 using DradaTix.Models;
 using DradaTix.Utils;
-using DradaTix.Utils.Api;
+using static DradaTix.Utils.Api;
 using DradaTix.Views.Popups;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;

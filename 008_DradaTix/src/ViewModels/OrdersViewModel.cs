@@ -8,7 +8,7 @@ using System.Windows.Input;
 using I18NPortable;
 using Newtonsoft.Json.Linq;
 using DradaTix.Utils;
-using DradaTix.Utils.Api;
+using static DradaTix.Utils.Api;
 using Xamarin.Forms;
 using Task = System.Threading.Tasks.Task;
 

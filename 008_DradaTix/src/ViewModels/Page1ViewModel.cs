@@ -7,7 +7,6 @@ using DradaTix.Models;
 using DradaTix.Models.TableModel;
 using DradaTix.Views;
 using DradaTix.Views.Controls;
-using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Essentials;
 using I18NPortable;
@@ -17,7 +16,7 @@ using DradaTix.Utils;
 using System.Net.Http;
 using Newtonsoft.Json.Serialization;
 using Encoding = System.Text.Encoding;
-using DradaTix.Utils.Api;
+using static DradaTix.Utils.Api;
 using DradaTix.DependencyServices;
 
 namespace DradaTix.ViewModels

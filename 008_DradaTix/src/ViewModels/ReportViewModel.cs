@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Input;
 using DradaTix.DependencyServices;
-using DradaTix.Utils.Api;
+using static DradaTix.Utils.Api;
 using System.Net.Http;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;

@@ -6,7 +6,6 @@ using DradaTix.DependencyServices;
 using DradaTix.Services;
 using DradaTix.Views;
 using DradaTix.Views.Popups;
-using SkiaSharp.Views.Forms;
 using Xamarin.Forms;
 using System.Runtime.CompilerServices;
 using Rg.Plugins.Popup.Pages;

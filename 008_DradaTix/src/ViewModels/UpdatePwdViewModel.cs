@@ -7,9 +7,8 @@ using I18NPortable;
 using Newtonsoft.Json.Linq;
 using DradaTix.DependencyServices;
 using DradaTix.Utils;
-using DradaTix.Utils.Api;
+using static DradaTix.Utils.Api;
 using Rg.Plugins.Popup.Services;
-using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 
 namespace DradaTix.ViewModels

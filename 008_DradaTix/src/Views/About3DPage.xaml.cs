@@ -1,5 +1,4 @@
 using FFImageLoading.Forms;
-using Rg.Plugins.Popup.Extensions;
 using DradaTix.ViewModels;
 using Xamarin.Essentials;
 using Xamarin.Forms;

@@ -2,7 +2,7 @@ using I18NPortable;
 using Newtonsoft.Json.Linq;
 using DradaTix.DependencyServices;
 using DradaTix.Utils;
-using DradaTix.Utils.Api;
+using static DradaTix.Utils.Api;
 using DradaTix.Views.Popups;
 using System;
 using System.Collections.Generic;

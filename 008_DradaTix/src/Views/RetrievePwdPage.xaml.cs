@@ -5,7 +5,7 @@ using I18NPortable;
 using Newtonsoft.Json.Linq;
 using DradaTix.DependencyServices;
 using DradaTix.Utils;
-using DradaTix.Utils.Api;
+using static DradaTix.Utils.Api;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

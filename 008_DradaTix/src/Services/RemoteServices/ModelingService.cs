@@ -3,7 +3,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using DradaTix.Models.ApiDtos;
 using Xamarin.Forms;
-using DradaTix.Utils.Api;
+using static DradaTix.Utils.Api;
 
 namespace DradaTix.Services.RemoteServices;
 

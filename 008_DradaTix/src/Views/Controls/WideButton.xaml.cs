@@ -1,7 +1,6 @@
 using System.Windows.Input;
 using DradaTix.ViewModels.Helpers;
 using DradaTix.ViewModels.Interfaces;
-using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

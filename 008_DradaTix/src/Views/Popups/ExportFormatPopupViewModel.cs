@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 using DradaTix.DependencyServices;
 using DradaTix.Services;
 using DradaTix.Utils;
-using DradaTix.Utils.Api;
+using static DradaTix.Utils.Api;
 using DradaTix.ViewModels;
 
 using Rg.Plugins.Popup.Events;

@@ -2,7 +2,6 @@ using DradaTix.ViewModels;
 using DradaTix.Views;
 using Rg.Plugins.Popup.Pages;
 using System.Windows.Input;
-using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,4 +1,3 @@
-using FFImageLoading.Helpers;
 using DradaTix.Controllers;
 using DradaTix.Localize;
 using DradaTix.Models;

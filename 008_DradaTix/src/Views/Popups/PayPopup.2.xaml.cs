@@ -9,7 +9,6 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Microsoft.Extensions.DependencyInjection;
-using Xamarin.CommunityToolkit.Extensions;
 
 namespace DradaTix.Views.Popups
 {

@@ -5,7 +5,6 @@ using DradaTix.Utils;
 using DradaTix.ViewModels;
 using DradaTix.Views.Controls;
 using DradaTix.Views.Popups;
-using Rg.Plugins.Popup.Extensions;
 using System;
 using Xamarin.Essentials;
 using Xamarin.Forms;
