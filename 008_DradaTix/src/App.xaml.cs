@@ -10,6 +10,7 @@ using DradaTix.Utils;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using WeakEventManager = DradaTix.Utils.WeakEventManager;
 
 namespace DradaTix
 {
@@ -203,10 +204,10 @@ namespace DradaTix
                 Http.UpdateUserInfo();
                 Http.GetProjectsAsync(1, 20);
                 Services.DownloadManager.Instance.Start();
-                Services.UploadManager.Instance.Start(false);
+                UploadManager.Instance.Start(false);
             }
 
-            Services.ModelManager.Instance.Init();
+            ModelManager.Instance.Init();
         }
 
         private static void OnTokenChanged(object sender, TokenChangedEventArgs args)

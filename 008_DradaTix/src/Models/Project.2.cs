@@ -66,5 +66,14 @@ namespace DradaTix.Models
         /// Explicit numbers, so inserting members must not shift existing ones.
         /// </summary>
         Failed = 6,
+        /// <summary>
+        /// 等待扫描
+        /// </summary>
+        Waiting = 7,
+        /// <summary>
+        /// The push service's names for CanDownload and Failed.
+        /// </summary>
+        success = CanDownload,
+        failed = Failed,
     }
 }

@@ -44,7 +44,7 @@ namespace DradaTix.Models
         private string modelAuthor;
         private string inviteName;
 
-        public WXShareModel(ShareCategory shareCategory, int shareLocation)
+        public WXShareModel(ShareCategory shareCategory, int shareLocation = 0)
         {
             // Any category other than Invite or ShareModel leaves Url null.
             switch (shareCategory)

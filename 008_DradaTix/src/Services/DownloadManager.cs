@@ -18,6 +18,8 @@ using Xamarin.Forms;
 
 namespace DradaTix.Services
 {
+    // Raises PropertyChanged itself through the weak event manager.
+    [PropertyChanged.DoNotNotify]
     public class DownloadManager : INotifyPropertyChanged
     {
         internal const string defaultCatalog = "models";
@@ -136,6 +138,8 @@ namespace DradaTix.Services
 
     }
 
+    // Raises PropertyChanged itself through the weak event manager.
+    [PropertyChanged.DoNotNotify]
     public class DownloadTask : INotifyPropertyChanged
     {
         readonly DradaTix.Utils.WeakEventManager weakEventManager = new DradaTix.Utils.WeakEventManager();

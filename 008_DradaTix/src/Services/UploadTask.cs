@@ -28,6 +28,8 @@ namespace DradaTix.Services
     /// Tracks one pending upload and reports its progress through a weak event manager, so a page
     /// bound to Progress is not kept alive by this task.
     /// </summary>
+    // Raises PropertyChanged itself through the weak event manager.
+    [PropertyChanged.DoNotNotify]
     public class UploadTask : INotifyPropertyChanged
     {
         public double Progress

@@ -731,7 +731,7 @@ namespace DradaTix.Utils
             return (false, false);
         }
 
-        public static async Task<(bool isSucceed, bool isFull)> GetProjectsAsync(int pageCurrent, int pageMaxPer = 20)
+        public static async Task<(bool isSucceed, bool isFull)> GetProjectsAsync(int pageCurrent = 1, int pageMaxPer = 20)
         {
             try
             {

@@ -6,9 +6,12 @@ using System.Threading;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using System.ComponentModel;
+using DradaTix.Services;
 
 namespace DradaTix.Utils
 {
+    // Raises PropertyChanged itself through the weak event manager.
+    [PropertyChanged.DoNotNotify]
     public class UploadManager : INotifyPropertyChanged
     {
         readonly WeakEventManager weakEventManager = new WeakEventManager();

@@ -11,7 +11,6 @@ using System.Net.Http;
 using System.Text.RegularExpressions;
 using System.Windows.Input;
 using Xamarin.Forms;
-using Constants = DradaTix.Utils.Constants;
 using DradaTix.Utils;
 using Newtonsoft.Json.Linq;
 using ICSharpCode.SharpZipLib.Zip;

@@ -2,7 +2,6 @@ using System.Windows.Input;
 using DradaTix.Data.Models;
 using DradaTix.Utils;
 using Xamarin.Forms;
-using Constants=DradaTix.Utils.Constants;
 
 namespace DradaTix.ViewModels
 {

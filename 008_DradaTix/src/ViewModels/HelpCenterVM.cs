@@ -86,7 +86,7 @@ namespace DradaTix.ViewModels
         public async Task GetHelpHome()
         {
             var helps = new List<HelpGroup>();
-            var json = await Http.GetAsync(HelpCenter.GetHelpHome());
+            var json = await Http.GetAsync(Api.HelpCenter.GetHelpHome());
             // An empty reply leaves Helps unchanged.
             if (string.IsNullOrEmpty(json)) return;
             var jObject = JObject.Parse(json);

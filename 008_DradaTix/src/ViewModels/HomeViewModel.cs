@@ -26,7 +26,6 @@ using Xamarin.Forms;
 using Xamarin.Essentials;
 using System.Web;
 using System.ComponentModel.DataAnnotations;
-using DradaTix.ViewModels.Base;
 
 namespace DradaTix.ViewModels
 {

@@ -8,7 +8,6 @@ using DradaTix.Views;
 using DradaTix.Views.Popups;
 using Rg.Plugins.Popup.Services;
 using Newtonsoft.Json;
-using BT;
 
 namespace DradaTix.ViewModels
 {

@@ -1,7 +1,6 @@
 using System.Windows.Input;
 using FFImageLoading;
 using Rg.Plugins.Popup.Services;
-using DradaTix.Assets;
 using DradaTix.DependencyServices;
 using DradaTix.Services;
 using DradaTix.Views;

@@ -2,6 +2,7 @@ using DradaTix.Data;
 using DradaTix.Services;
 using System.ComponentModel;
 using System.Linq;
+using DradaTix.Utils;
 
 namespace DradaTix.ViewModels
 {

@@ -3,7 +3,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 
-namespace DradaTix.ViewModels
+namespace DradaTix.Models.TableModel
 {
     /// <summary>
     /// Bindable page model with a title block, a large image, a follow-on title and a list of Temp

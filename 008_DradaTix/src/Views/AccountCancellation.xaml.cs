@@ -1,6 +1,4 @@
-using DradaTix.Resources.I18N;
 using DradaTix.Services;
-using DradaTix.Services.DependencyServices;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 namespace DradaTix.Views

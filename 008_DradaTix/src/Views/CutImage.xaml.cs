@@ -1,5 +1,4 @@
 using System;
-using DradaTix.Services.Interface;
 using DradaTix.Utils;
 using DradaTix.Views.Controls;
 using DradaTix.ViewModels;

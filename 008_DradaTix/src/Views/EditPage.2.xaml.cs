@@ -7,6 +7,12 @@ namespace DradaTix.Views
 {
     public partial class EditPage : ContentPage
     {
+        private EditPage page;
+        private GlModelView modelViewer;
+        private Frame Print3DVis;
+        private Grid stack;
+        private ActivityIndicator loadingIndicator;
+
         /// <summary>
         /// Builds the page in code; modelViewer is created before ActionButton bindings run.
         /// </summary>

@@ -1,6 +1,5 @@
 using DradaTix.ViewModels;
 using DradaTix.Views.Controls;
-using DradaTix.Views.StateWindows;
 using System;
 using System.Linq;
 using Xamarin.Forms;

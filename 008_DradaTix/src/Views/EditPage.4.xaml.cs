@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace DradaTix.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class EditPage : ContentPage
     {
         /// <summary>

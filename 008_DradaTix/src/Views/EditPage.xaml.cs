@@ -14,6 +14,7 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Command = DradaTix.ViewModels.Command;
+using DradaTix.Utils;
 
 namespace DradaTix.Views
 {

@@ -1,6 +1,4 @@
 using DradaTix.DependencyServices;
-using DradaTix.FullScreen;
-using DradaTix.Helper;
 using DradaTix.ViewModels;
 using System;
 using Xamarin.Essentials;

@@ -6,36 +6,20 @@ using DradaTix.ViewModels;
 using DradaTix.Views.Tabs;
 using Camera3D;
 using Xamarin.Forms.Internals;
-using DradaTix.Tools;
 using Plugin.BLE.Abstractions.Contracts;
 using Plugin.BLE.Abstractions.EventArgs;
 using DradaTix.Services;
 using Plugin.BLE.Abstractions.Exceptions;
 using Xamarin.Essentials;
-using Model.Services;
-using DradaTix.Pages;
-using Model;
-using DradaTix.Tools.WebApi.Model;
-using DradaTix.Tools.WebApi;
 using DradaTix.Views.Controls;
 using Xamarin.CommunityToolkit.Converters;
 
 namespace DradaTix.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class InviteFriendsPage : ContentPage
     {
         private InviteFriendsPage page;
         private ProgressBar StorageRatio;
-
-        public InviteFriendsPage()
-        {
-            InitializeComponent();
-            // This replaces the view model set inside InitializeComponent, so page bindings
-            // resolve against this instance; the points section keeps User.Instance as its own
-            // context.
-            BindingContext = new InviteFriendsViewModel();
-        }
 
         /// <summary>
         /// Builds the whole layout in code; the Strings[...] paths and property names must match
@@ -484,15 +468,10 @@ namespace DradaTix.Views
             Content = rootGrid;
         }
 
-        private void page_Appearing(object sender, EventArgs e)
-        {
-
-        }
-
         private async void ImageButton_Clicked(object sender, EventArgs e)
         {
             // The same button also runs the bound Share command, so both actions fire on one tap.
-            await Navigation.PushAsync(new InviteCodePage());
+            await Navigation.PushAsync(new InvitePolite());
         }
     }
 }

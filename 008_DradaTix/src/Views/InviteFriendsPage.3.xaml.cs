@@ -9,53 +9,8 @@ namespace DradaTix.Views
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
 
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class InviteFriendsPage : ContentPage
     {
-        public InviteFriendsPage()
-        {
-            // The view model is assigned before InitializeComponent so that XAML bindings resolve
-            // against it when they are first built.
-            this.BindingContext = new InviteFriendsViewModel();
-            this.InitializeComponent();
-            // The task is discarded so the constructor returns at once; the storage bar fills in
-            // later.
-            _ = GetTotalStorage();
-        }
-
-        private async Task GetTotalStorage()
-        {
-            HttpResponseMessage der = null;
-            try
-            {
-                der = await Http.GetWaitAsync();
-            }
-            catch (Exception ex)
-            {
-            }
-            long res = 0;
-            try
-            {
-                // A body that is not a whole number leaves the value at 0.
-                res = long.TryParse(Encoding.UTF8.GetString(await der.Content.ReadAsByteArrayAsync()), out var val)
-                ? val
-                : 0;
-                // Progress is a UI property, so it is set on the main thread; the continuation
-                // after the await may run on another thread.
-                Device.BeginInvokeOnMainThread(() =>
-                {
-                    // The byte count is divided by 1 GiB (1073741824). For example, 536870912
-                    // bytes gives a progress of 0.5.
-                    StorageRatio.Progress = res * 1.0 / (1024 * 1024 * 1024);
-                });
-            }
-            catch
-            {
-            }
-
-            if (der == null) return;
-        }
-
         /// <summary>Layout of a single friend row: icon, nickname, description and a separator line.</summary>
         public DataTemplate FriendItemTemplate => new DataTemplate(() =>
         {

@@ -26,10 +26,5 @@ namespace DradaTix.Views {
         private void page_Appearing(object sender, EventArgs e) {
             Http.UpdateUserInfo();
         }
-        /// <summary>
-        /// Share button handler; currently does nothing.
-        /// </summary>
-        private void ImageButton_Clicked(object sender, EventArgs e) {
-        }
     }
 }

@@ -138,7 +138,7 @@ namespace DradaTix.Views
 
                 if (!string.IsNullOrWhiteSpace(obj["token"].Value<string>()))
                 {
-                    Models.User.Instance.Token = obj["token"].Value<string>();
+                    User.Instance.Token = obj["token"].Value<string>();
 
                     // This first pop runs before logging in. On success, a second pop and a
                     // main-page swap follow.
@@ -149,7 +149,7 @@ namespace DradaTix.Views
                     var msg=await Http.LoginAsync(phone.Text, pwd.Text);
 
                     DependencyService.Get<IToast>().Show(msg);
-                    if (!string.IsNullOrWhiteSpace(Models.User.Instance.Token))
+                    if (!string.IsNullOrWhiteSpace(User.Instance.Token))
                     {
                         // The password is saved only after the login leaves a token in place.
                         PreferenceManager.LoginPass = pwd.Text;

@@ -1,5 +1,4 @@
 using DradaTix.Models;
-using DradaTix.Models.Task;
 using DradaTix.Utils;
 using DradaTix.ViewModels;
 using Xamarin.Forms;

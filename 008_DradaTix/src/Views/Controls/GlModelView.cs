@@ -22,6 +22,7 @@ using Xamarin.Forms.Xaml;
 using ErrorCode = OpenTK.Graphics.ES30.ErrorCode;
 using Group = LibModel.Group;
 using MainThread = Xamarin.Essentials.MainThread;
+using Point = Xamarin.Forms.Point;
 
 namespace DradaTix.Views.Controls {
     public partial class GlModelView : ContentView {
@@ -387,6 +388,29 @@ namespace DradaTix.Views.Controls {
             bool hit = IntersectMesh(ray, out Vector3 coord);
             res = coord;
             return hit;
+        }
+
+        /// <summary>
+        /// Nearest point where the ray (in model space) meets a face of the model.
+        /// </summary>
+        private bool IntersectMesh(Ray ray, out Vector3 coord) {
+            float nearest = float.MaxValue;
+            foreach (var group in Model.Groups) {
+                foreach (var face in group.Faces) {
+                    if (!(face[0].Index.HasValue && face[1].Index.HasValue && face[2].Index.HasValue))
+                        continue;
+                    var a = Model.Vertices[face[0].Index.Value];
+                    var b = Model.Vertices[face[1].Index.Value];
+                    var c = Model.Vertices[face[2].Index.Value];
+                    var v1 = new Vector3(a.X, a.Y, a.Z);
+                    var v2 = new Vector3(b.X, b.Y, b.Z);
+                    var v3 = new Vector3(c.X, c.Y, c.Z);
+                    if (RayIntersectsTriangle(ref ray, ref v1, ref v2, ref v3, out float distance) && distance < nearest)
+                        nearest = distance;
+                }
+            }
+            coord = nearest == float.MaxValue ? Vector3.Zero : ray.Position + ray.Direction * nearest;
+            return nearest != float.MaxValue;
         }
 
         /// <summary>

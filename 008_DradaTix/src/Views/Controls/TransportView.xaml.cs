@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using DradaTix.Utils;
 
 namespace DradaTix.Views.Controls
 {

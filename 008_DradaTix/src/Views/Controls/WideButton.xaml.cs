@@ -1,6 +1,4 @@
 using System.Windows.Input;
-using DradaTix.ViewModels.Helpers;
-using DradaTix.ViewModels.Interfaces;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -6,7 +6,6 @@ using DradaTix.DependencyServices;
 using DradaTix.Models;
 using DradaTix.ViewModels;
 using DradaTix.Views.Popups;
-using DradaTix.Views.ScanToModel;
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -177,7 +176,7 @@ namespace DradaTix.Views.Help
         {
             if (pickerProvince.SelectedIndex != -1)
             {
-                Data items = (Data)pickerProvince.SelectedItem;
+                ViewModels.Data items = (ViewModels.Data)pickerProvince.SelectedItem;
                 pickerCity.ItemsSource = items.pchilds;
                 pickerCity.ItemDisplayBinding = new Binding("Name");
             }

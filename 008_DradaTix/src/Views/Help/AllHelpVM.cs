@@ -10,6 +10,7 @@ using DradaTix.ViewModels;
 using DradaTix.Views.Popups;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
+using Command = DradaTix.ViewModels.Command;
 
 namespace DradaTix.Views.Help
 {

@@ -1,5 +1,3 @@
-using DradaTix.Models.Core;
-using DradaTix.Models.Help.Base;
 using DradaTix.Views.Controls;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

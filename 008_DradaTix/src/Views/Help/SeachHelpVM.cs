@@ -12,6 +12,7 @@ using Xamarin.Forms;
 namespace DradaTix.Views.Help
 {
     using Help = DradaTix.ViewModels.Help;
+    using Command = DradaTix.ViewModels.Command;
 
     /// <summary>
     /// View model for the help search page. Results are grouped by category in the order the server

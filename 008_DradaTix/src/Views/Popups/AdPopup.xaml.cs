@@ -5,7 +5,6 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using I18NPortable;
-using DradaTix.Enums;
 using DradaTix.Utils;
 using DradaTix.ViewModels;
 using DradaTix.Views.Popups;

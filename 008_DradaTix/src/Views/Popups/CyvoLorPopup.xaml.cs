@@ -5,6 +5,7 @@ using System;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Command = DradaTix.ViewModels.Command;
 
 namespace DradaTix.Views.Popups
 {

@@ -1,4 +1,3 @@
-using ImageLogic;
 using Rg.Plugins.Popup.Pages;
 using DradaTix.Utils;
 using DradaTix.ViewModels;
@@ -6,6 +5,7 @@ using DradaTix.Views.Popups;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using I18NPortable;
 
 namespace DradaTix.Views.Popups
 {

@@ -6,6 +6,7 @@ using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Command = DradaTix.ViewModels.Command;
 
 namespace DradaTix.Views.Popups
 {

@@ -7,12 +7,6 @@ namespace DradaTix.Views.Popups
 {
     public partial class ExportFormatPopup
     {
-        public ExportFormatPopup(string ProjectMd5, string ProjectName)
-        {
-            InitializeComponent();
-            BindingContext = new ExportFormatPopupViewModel(ProjectMd5, ProjectName);
-        }
-
         /// <summary>
         /// Returning true always swallows the hardware back press; the popup closes only through
         /// PopAllAsync when no export is running.

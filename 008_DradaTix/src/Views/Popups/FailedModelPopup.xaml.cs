@@ -13,6 +13,7 @@ using Xamarin.Forms.Xaml;
 using Plugin.BLE;
 using DradaTix.Data;
 using DradaTix.Services;
+using Command = DradaTix.ViewModels.Command;
 
 namespace DradaTix.Views.Popups
 {

@@ -4,6 +4,7 @@ using Rg.Plugins.Popup.Pages;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Command = DradaTix.ViewModels.Command;
 
 namespace DradaTix.Views.Popups
 {

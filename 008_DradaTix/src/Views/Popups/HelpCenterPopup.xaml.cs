@@ -4,6 +4,7 @@ using DradaTix.ViewModels;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Command = DradaTix.ViewModels.Command;
 
 namespace DradaTix.Views.Popups
 {

@@ -2,7 +2,6 @@ using Rg.Plugins.Popup.Pages;
 using DradaTix.Models;
 using DradaTix.Utils;
 using DradaTix.ViewModels;
-using DradaTix.Views.ARCore;
 using System;
 using Xamarin.Forms;
 using Command = DradaTix.ViewModels.Command;

@@ -1,5 +1,3 @@
-using DradaTix.Controllers;
-using DradaTix.Localize;
 using DradaTix.Models;
 using DradaTix.Utils;
 using DradaTix.ViewModels;

@@ -9,12 +9,12 @@ namespace DradaTix.Views.Popups
 {
     using DependencyServices;
     using Models;
-    using Pages;
     using Plugin.BLE;
     using Rg.Plugins.Popup.Services;
     using Utils;
     using ViewModels;
     using Xamarin.Forms;
+    using Command = DradaTix.ViewModels.Command;
 
     public class ModelNameViewModel : BaseViewModel
     {

@@ -13,6 +13,7 @@ using Rg.Plugins.Popup.Services;
 using DradaTix.Utils;
 using DradaTix.ViewModels;
 using DradaTix.Views.Popups;
+using Command = DradaTix.ViewModels.Command;
 
 namespace DradaTix.Views.Popups
 {

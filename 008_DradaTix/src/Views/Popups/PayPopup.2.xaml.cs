@@ -1,16 +1,14 @@
 using DradaTix.DependencyServices;
 using DradaTix.Models;
-using DradaTix.Services.API;
 using DradaTix.Utils;
 using DradaTix.ViewModels;
-using DradaTix.ViewModels.Popups;
 using Rg.Plugins.Popup.Pages;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Microsoft.Extensions.DependencyInjection;
 
-namespace DradaTix.Views.Popups
+namespace DradaTix.Models
 {
     public enum PayWay
     {

@@ -8,7 +8,6 @@ using System.Windows.Input;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DradaTix.DependencyServices;
-using DradaTix.Helpers;
 using DradaTix.Utils;
 using DradaTix.ViewModels;
 using Rg.Plugins.Popup.Services;

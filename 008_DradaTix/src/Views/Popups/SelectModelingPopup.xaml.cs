@@ -1,4 +1,3 @@
-using DradaTix.Models.BLEModels;
 using DradaTix.Utils;
 using DradaTix.ViewModels;
 using System.ComponentModel;

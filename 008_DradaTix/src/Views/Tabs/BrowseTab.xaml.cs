@@ -1,10 +1,8 @@
 using System.Globalization;
 using DradaTix.Models;
 using DradaTix.Services;
-using DradaTix.Background;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
-using DradaTix.Views.Pop;
 namespace DradaTix.Views.Tabs
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using DradaTix.DependencyServices;
 using DradaTix.Effects;
-using DradaTix.Model;
 using DradaTix.Utils;
 using DradaTix.ViewModels;
 using DradaTix.Views.Controls;

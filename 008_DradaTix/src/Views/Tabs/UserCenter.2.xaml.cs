@@ -1,11 +1,6 @@
 using I18NPortable;
 using Newtonsoft.Json;
 using DradaTix.Services;
-using DradaTix.Services.Infos;
-using DradaTix.ModelsWitchINPC;
-using DradaTix.ModelsWitchINPC.ModelsWithRecord.Requests;
-using DradaTix.ModelsWitchINPC.Requests;
-using DradaTix.Models.Requests;
 using DradaTix.Views.Popups;
 using System;
 using System.Linq;
@@ -16,15 +11,9 @@ using Xamarin.Forms.Xaml;
 
 namespace DradaTix.Views.Tabs
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class UserCenter : ContentView
     {
-        public UserCenter()
-        {
-            InitializeComponent();
-        }
-
-        private void SettingButton_Clicked(object sender, EventArgs e) => Navigation.PushAsync(new Settings());
+        private void SettingButton_Clicked(object sender, EventArgs e) => Navigation.PushAsync(new SettingPage());
     }
     public class CloudSizeConverter : IValueConverter
     {

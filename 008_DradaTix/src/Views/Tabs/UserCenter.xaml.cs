@@ -1,10 +1,7 @@
-using DradaTix.Models.Account;
 using DradaTix.Services;
-using DradaTix.Tools;
 using DradaTix.ViewModels;
 using System;
 using System.Threading.Tasks;
-using DradaTix.Views.Popup;
 using DradaTix.Views.Controls;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -16,12 +13,32 @@ namespace DradaTix.Views.Tabs
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class UserCenter : ContentView
     {
+        private ContentView root;
+        private Grid UserInfoContainer;
+        private Grid grid;
+        private ProgressBar StorageRatio;
+        private Label StorageText;
+        private Label CloudSpaceLabel;
+        private Grid Container;
+        private Label label;
+        private Label text;
+        private Xamarin.Forms.Shapes.Rectangle StatusBarBackground;
+
         /// <summary>
         /// Sets BindingContext to a new UserCenterViewModel on each construction.
         /// </summary>
         public UserCenter()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// The upgrade banner's row takes the height the picture gets at the view's width.
+        /// </summary>
+        private void Image_SizeChanged(object sender, EventArgs e)
+        {
+            var image = (Image)sender;
+            ((View)image.Parent).HeightRequest = image.Height;
         }
 
         /// <summary>
