@@ -4,6 +4,7 @@ using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
 using System.Web;
+using Microsoft.Extensions.DependencyInjection;
 using NLog;
 using Rg.Plugins.Popup.Services;
 using DradaTix.Utils;
@@ -77,6 +78,33 @@ namespace DradaTix
         private readonly WeakEventManager weakEventManager;
 
         private object eventLocker;
+
+        public App()
+        {
+            InitializeComponent();
+            Current = this;
+            weakEventManager = new WeakEventManager();
+            eventLocker = new object();
+
+            // Each call creates its client, so the headers carry the token of that moment.
+            void Headers(System.Net.Http.HttpClient client)
+            {
+                client.DefaultRequestHeaders.TryAddWithoutValidation("token", User.Instance.Token);
+                client.DefaultRequestHeaders.TryAddWithoutValidation("requestType-Content", DeviceInfo.Platform.ToString());
+            }
+            var services = new ServiceCollection();
+            services.AddHttpClient(AppConsts.JavaApiClientName, Headers);
+            services.AddHttpClient(AppConsts.DotNetApiClientName, Headers);
+            services.AddSingleton<Services.RemoteServices.IJavaApiService, Services.RemoteServices.JavaApiService>();
+            services.AddSingleton<Services.RemoteServices.IModelingService, Services.RemoteServices.ModelingService>();
+            services.AddSingleton<Services.IExportModelService, Services.ExportModelService>();
+            ServiceProvider = services.BuildServiceProvider();
+
+            VersionTracking.Track();
+            I18NPortable.I18N.Current.SetFallbackLocale("en").Init(typeof(App).Assembly);
+
+            MainPageJump();
+        }
 
         /// <summary>
         /// Async void: an exception after the await is not observed by any caller.

@@ -1,0 +1,71 @@
+// Stand-in for the Android head's MainActivity: it sets up the device for the app (folders, main thread, the
+// DependencyService registrations, renderers for the app's own camera view), then creates DradaTix.App.
+using System.IO;
+using System.Text;
+using DradaTix.DependencyServices;
+using DradaTix.Views.Controls;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+
+namespace PhoneHost
+{
+    public static class AppHost
+    {
+        public static Phone Start(PhoneOptions options)
+        {
+            Xamarin.Essentials.Platform.DataFolder = options.Data;
+            Xamarin.Essentials.Platform.GalleryFolder = Plugin.Media.CrossMedia.GalleryFolder = Gallery.Folder = options.Gallery;
+            Xamarin.Essentials.Platform.MainThreadDispatcher = Device.BeginInvokeOnMainThread;
+            Xamarin.Essentials.Platform.IsMainThreadCheck = () => !Device.IsInvokeRequired;
+            Xamarin.Essentials.Platform.Output = new NoticeWriter();
+            Plugin.BLE.CrossBluetoothLE.StandIn.TurntableName = options.Values.TryGetValue("turntable", out var turntable) ? turntable : null;
+
+            DependencyService.Register<IToast, Toast>();
+            DependencyService.Register<IWindow, Window>();
+            DependencyService.Register<IInit, Consent>();
+            DependencyService.Register<IJudgeNetWorks, Network>();
+            DependencyService.Register<ICameraCharacter, CameraCharacter>();
+            DependencyService.Register<INotificationManager, Notifications>();
+            DependencyService.Register<IPhotoPickerService, PhotoPicker>();
+            DependencyService.Register<IUploader, Uploader>();
+            DependencyService.Register<ITranscoder, Transcoder>();
+            DependencyService.Register<IVideoTool, VideoTool>();
+            DependencyService.Register<IBluetooth, Bluetooth>();
+            DependencyService.Register<IAugmentedReality, AugmentedReality>();
+            DependencyService.Register<IWeChat, WeChat>();
+            DependencyService.Register<IQQ, QQ>();
+            DependencyService.Register<IAliPay, Alipay>();
+            DependencyService.Register<IApplePay, ApplePay>();
+
+            options.Overlays = () => PopupNavigation.Instance.PopupStack;
+            options.PopOverlay = () => PopupNavigation.Instance.PopAsync();
+            return Phone.Start(() =>
+            {
+                var app = new DradaTix.App();
+                app.DescendantAdded += (sender, e) =>
+                {
+                    if (e.Element is CameraView camera && camera.renderer == null)
+                        camera.renderer = new Camera(camera);
+                };
+                return app;
+            }, options);
+        }
+
+        // What the device stand-ins print (browser, launcher, e-mail) goes on the screen.
+        class NoticeWriter : TextWriter
+        {
+            readonly StringBuilder line = new StringBuilder();
+            public override Encoding Encoding => Encoding.UTF8;
+            public override void Write(char value)
+            {
+                if (value == '\n')
+                {
+                    Phone.Notify(line.ToString());
+                    line.Clear();
+                }
+                else if (value != '\r')
+                    line.Append(value);
+            }
+        }
+    }
+}

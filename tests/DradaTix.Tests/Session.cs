@@ -1,0 +1,75 @@
+using System;
+using System.IO;
+using System.Linq;
+using PhoneHost;
+using Rg.Plugins.Popup.Services;
+using StandInServer;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DradaTix.Tests
+{
+    /// <summary>
+    /// The real App on the phone stand-in, against the server stand-in started in-process once (the app reads
+    /// its settings once per process).
+    /// </summary>
+    public sealed class Session : IDisposable
+    {
+        static readonly Lazy<ServerState> server = new Lazy<ServerState>(() =>
+        {
+            var (_, state, url) = ServerHost.Start();
+            state.Print = _ => { };
+            state.ModelingTime = TimeSpan.Zero;
+            Environment.SetEnvironmentVariable("DRADATIX_API_URL", url + "/GalveTor/");
+            Environment.SetEnvironmentVariable("DRADATIX_API_URL2", url + "/api/");
+            Environment.SetEnvironmentVariable("DRADATIX_MEMBER_URL", url + "/member/");
+            Environment.SetEnvironmentVariable("DRADATIX_RSA_KEY", state.PublicKeyBase64);
+            Environment.SetEnvironmentVariable("DRADATIX_RSA_KEY2", state.PublicKeyBase64);
+            return state;
+        });
+
+        public static ServerState Server => server.Value;
+
+        public readonly string Data;
+        public readonly Phone Phone;
+
+        public Session(string data = null, params string[] args)
+        {
+            _ = Server;
+            Data = data ?? NewDataFolder();
+            var options = PhoneOptions.Parse(args);
+            options.Data = Data;
+            options.Gallery = Path.Combine(Data, "gallery");
+            Phone = AppHost.Start(options);
+        }
+
+        public static string NewDataFolder() => Directory.CreateTempSubdirectory("dradatix").FullName;
+
+        public string Screen => Phone.Screen();
+
+        public string Run(string command) => Phone.Run(command);
+
+        public void WaitFor(string text, int seconds = 10) =>
+            Assert.True(Phone.WaitFor(text, TimeSpan.FromSeconds(seconds)), $"'{text}' never showed:\n{Screen}");
+
+        // Does to the element showing text what the command does to a number ("tap", "type N ...").
+        public string Do(string command, string text, string rest = null)
+        {
+            WaitFor(text);
+            var line = Screen.Split('\n').First(l => l.Contains(text) && System.Text.RegularExpressions.Regex.IsMatch(l, @"^\s*\d+\."));
+            var n = line.Trim().Split('.')[0];
+            return Run(rest == null ? $"{command} {n}" : $"{command} {n} {rest}");
+        }
+
+        public string Tap(string text) => Do("tap", text);
+
+        public string Type(string text, string value) => Do("type", text, value);
+
+        public void Dispose()
+        {
+            Phone.OnMain(() => PopupNavigation.Instance.PopAllAsync());
+            Phone.Stop();
+        }
+    }
+}
