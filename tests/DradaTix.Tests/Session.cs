@@ -64,6 +64,28 @@ namespace DradaTix.Tests
 
         public string Tap(string text) => Do("tap", text);
 
+        static int phones;
+
+        public static string NewPhone() => $"139{Environment.ProcessId % 10000:D4}{System.Threading.Interlocked.Increment(ref phones):D4}";
+
+        // A new user made on the server, logged in through the login page; gives the user's phone.
+        public string SignIn(string phone = null, string password = "Passw0rd1")
+        {
+            phone ??= NewPhone();
+            Server.Gate.Wait();
+            try { Server.AddUser(phone, password, phone); } finally { Server.Gate.Release(); }
+            if (Screen.Contains("(GuidePage)"))
+            {
+                Tap("[button] 同意");
+                Tap("[button] Skip");
+            }
+            Type("(Phone number or username)", phone);
+            Type("(Password)", password);
+            Tap("[button] Log in");
+            WaitFor("== (MainPage) ==");
+            return phone;
+        }
+
         public string Type(string text, string value) => Do("type", text, value);
 
         public void Dispose()
