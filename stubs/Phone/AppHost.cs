@@ -1,9 +1,11 @@
 // Stand-in for the Android head's MainActivity: it sets up the device for the app (folders, main thread, the
 // DependencyService registrations, renderers for the app's own camera view), then creates DradaTix.App.
+using System.Globalization;
 using System.IO;
 using System.Text;
 using DradaTix.DependencyServices;
 using DradaTix.Views.Controls;
+using NLog;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 
@@ -36,6 +38,12 @@ namespace PhoneHost
             DependencyService.Register<IQQ, QQ>();
             DependencyService.Register<IAliPay, Alipay>();
             DependencyService.Register<IApplePay, ApplePay>();
+
+            // A phone always has a locale (Android's default is en-US); the app's pages pick their texts by its name.
+            if (CultureInfo.CurrentCulture.Name.Length == 0)
+                CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("en-US");
+            // The head configures the app's logger: one file a day in the cache, which feedback sends.
+            LogManager.Setup().LoadConfiguration(c => c.ForLogger().WriteToFile(Path.Combine(Xamarin.Essentials.FileSystem.CacheDirectory, "logs", "${date:format=yyyyMMdd}.log")));
 
             options.Overlays = () => PopupNavigation.Instance.PopupStack;
             options.PopOverlay = () => PopupNavigation.Instance.PopAsync();
