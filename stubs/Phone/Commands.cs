@@ -78,7 +78,8 @@ namespace PhoneHost
                     };
                     Dialogs.Open.Add(d);
                     return null;
-                case InputView:
+                case InputView i:
+                    Focus(i);
                     return "type N TEXT writes here, enter N sends it";
             }
             if (e is not View v || !ScreenRenderer.Tappable(v))
@@ -90,6 +91,15 @@ namespace PhoneHost
             if (command?.CanExecute(parameter) == true)
                 command.Execute(parameter);
             return null;
+        }
+
+        static VisualElement focused;
+
+        // What the platform does when a touch puts the keyboard on an input: the one focused before loses focus, it gains it.
+        static void Focus(VisualElement e)
+        {
+            focused?.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, false);
+            (focused = e).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
         }
 
         public static string Type(Target t, string text)
