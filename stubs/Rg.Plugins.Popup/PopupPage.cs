@@ -24,6 +24,9 @@ namespace Rg.Plugins.Popup.Pages
             set => SetValue(CloseWhenBackgroundIsClickedProperty, value);
         }
 
+        // Back closes the popup unless the page's own override returns true.
+        protected override bool OnBackButtonPressed() => false;
+
         public bool IsAnimationEnabled
         {
             get => (bool)GetValue(IsAnimationEnabledProperty);
