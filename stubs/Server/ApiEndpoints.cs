@@ -40,7 +40,8 @@ namespace StandInServer
                     .Select(h => HelpRow(c, h)));
             });
 
-            g.MapGet("/ExportModel/GetSingleExportProject", () => Global(false));
+            // Whether an export of this user failed (the app asks once, to tell the user).
+            g.MapGet("/ExportModel/GetSingleExportProject", (HttpContext c) => Global(S.Exports.Values.Any(t => t.UserId == Me(c).Id && t.Failed)));
             g.MapPost("/ExportModel/Rename", (HttpContext c) =>
             {
                 var j = Json(c);
