@@ -337,6 +337,8 @@ namespace DradaTix.ViewModels
             // Matches eight-digit names such as 20240101.log; the unescaped dot also matches any
             // single character.
             var pattern = @"^\d{8}.log$";
+            // Clearing the cache removes the folder until something is logged again.
+            Directory.CreateDirectory(Path.Combine(App.CachePath, "logs"));
             var lastFiles = Directory.GetFiles(Path.Combine(App.CachePath, "logs"), "*.log").Where(file => Regex.IsMatch(Path.GetFileName(file), pattern))
                 .OrderBy(file => int.Parse(Path.GetFileNameWithoutExtension(file))).TakeLast(3);
 
