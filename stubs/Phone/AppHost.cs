@@ -18,7 +18,7 @@ namespace PhoneHost
             Xamarin.Essentials.Platform.MainThreadDispatcher = Device.BeginInvokeOnMainThread;
             Xamarin.Essentials.Platform.IsMainThreadCheck = () => !Device.IsInvokeRequired;
             Xamarin.Essentials.Platform.Output = new NoticeWriter();
-            Plugin.BLE.CrossBluetoothLE.StandIn.TurntableName = options.Values.TryGetValue("turntable", out var turntable) ? turntable : null;
+            Plugin.BLE.CrossBluetoothLE.StandIn.Start(Turntable(options));
 
             DependencyService.Register<IToast, Toast>();
             DependencyService.Register<IWindow, Window>();
@@ -39,7 +39,7 @@ namespace PhoneHost
 
             options.Overlays = () => PopupNavigation.Instance.PopupStack;
             options.PopOverlay = () => PopupNavigation.Instance.PopAsync();
-            return Phone.Start(() =>
+            var phone = Phone.Start(() =>
             {
                 var app = new DradaTix.App();
                 app.DescendantAdded += (sender, e) =>
@@ -49,6 +49,27 @@ namespace PhoneHost
                 };
                 return app;
             }, options);
+            phone.AddCommand("bluetooth", "bluetooth on|off", words =>
+            {
+                if (words.Length != 1 || words[0] != "on" && words[0] != "off")
+                    return "bluetooth on|off (it is " + (Plugin.BLE.CrossBluetoothLE.StandIn.IsOn ? "on)" : "off)");
+                Plugin.BLE.CrossBluetoothLE.StandIn.IsOn = words[0] == "on";
+                return null;
+            });
+            return phone;
+        }
+
+        // What the app writes to the turntable shows on the screen.
+        static AppHost() => Plugin.BLE.CrossBluetoothLE.StandIn.Written += data => Phone.Notify("[turntable] wrote " + System.Convert.ToHexString(data));
+
+        // The turntable in range (--turntable [NAME]). The app lists only devices whose name holds "Cyvolor-DradaTix",
+        // so a bare --turntable or a name without it gets it.
+        static string Turntable(PhoneOptions options)
+        {
+            const string filter = "Cyvolor-DradaTix";
+            if (!options.Values.TryGetValue("turntable", out var name))
+                return null;
+            return name == "true" ? filter : name.Contains(filter) ? name : filter + "-" + name;
         }
 
         // What the device stand-ins print (browser, launcher, e-mail) goes on the screen.

@@ -162,12 +162,26 @@ namespace PhoneHost
         public TimeSpan GetDuration(string filePath) => MediaManager.CrossMediaManager.Current.Extractor.CreateMediaItem(filePath).Result.Duration;
     }
 
+    // As on Android, the user is asked before an app turns Bluetooth on.
     class Bluetooth : IBluetooth
     {
         public Task<bool> EnableAdapterAsync()
         {
-            Plugin.BLE.CrossBluetoothLE.StandIn.IsOn = true;
-            return Task.FromResult(true);
+            if (Plugin.BLE.CrossBluetoothLE.StandIn.IsOn)
+                return Task.FromResult(true);
+            var allowed = new TaskCompletionSource<bool>();
+            var d = new Dialog { Kind = "alert", Title = "Bluetooth", Message = "An app wants to turn on Bluetooth.", Hint = "answer yes = Allow, no = Deny" };
+            d.Cancel = () => allowed.TrySetResult(false);
+            d.Answer = s =>
+            {
+                if (s != "yes" && s != "no")
+                    return false;
+                Plugin.BLE.CrossBluetoothLE.StandIn.IsOn |= s == "yes";
+                allowed.TrySetResult(s == "yes");
+                return true;
+            };
+            Device.BeginInvokeOnMainThread(() => Dialogs.Open.Add(d));
+            return allowed.Task;
         }
     }
 
@@ -236,12 +250,21 @@ namespace PhoneHost
     class Camera : ICameraViewRenderer
     {
         readonly CameraView view;
+        bool recording;
         public Camera(CameraView view) => this.view = view;
 
-        public void StartRecord() => Phone.Notify("[camera] recording");
+        public void StartRecord()
+        {
+            recording = true;
+            Phone.Notify("[camera] recording");
+        }
 
+        // Stopping a camera that is not recording does nothing.
         public void StopRecord()
         {
+            if (!recording)
+                return;
+            recording = false;
             var file = Path.Combine(Path.GetTempPath(), $"VID_{DateTime.Now:yyyyMMdd_HHmmss_fff}.mp4");
             var source = Gallery.Files(Gallery.Videos).LastOrDefault();
             if (source != null)

@@ -7,12 +7,19 @@ namespace Plugin.BLE;
 
 public static class CrossBluetoothLE
 {
-    static readonly Radio radio = new Radio();
+    static Radio radio = new Radio();
 
     public static Abstractions.Contracts.IBluetoothLE Current => radio;
 
     public static class StandIn
     {
+        // A phone starting: a new adapter, on, with nothing discovered or connected and no listeners.
+        public static void Start(string turntableName)
+        {
+            radio = new Radio();
+            TurntableName = turntableName;
+        }
+
         // Name of the turntable in range; null means none.
         public static string TurntableName { get; set; }
 

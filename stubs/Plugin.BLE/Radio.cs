@@ -91,11 +91,21 @@ class Radio : IBluetoothLE, IAdapter
 
     public async Task StopScanningForDevicesAsync() => IsScanning = false;
 
-    public async Task ConnectToDeviceAsync(IDevice device, ConnectParameters connectParameters = default) =>
+    // A link comes up later than the call, as a radio's does.
+    public async Task ConnectToDeviceAsync(IDevice device, ConnectParameters connectParameters = default)
+    {
+        await Task.Yield();
         Connect(device?.Id ?? Guid.Empty);
+    }
 
-    public async Task<IDevice> ConnectToKnownDeviceAsync(Guid deviceGuid, ConnectParameters connectParameters = default) =>
-        Connect(deviceGuid);
+    public async Task<IDevice> ConnectToKnownDeviceAsync(Guid deviceGuid, ConnectParameters connectParameters = default)
+    {
+        await Task.Yield();
+        // Out of range the phone waits for the device to come back (auto-connect); none comes here.
+        if (IsOn && InRange?.Id != deviceGuid)
+            await new TaskCompletionSource().Task;
+        return Connect(deviceGuid);
+    }
 
     public async Task DisconnectDeviceAsync(IDevice device) => Disconnect(device);
 
