@@ -279,7 +279,7 @@ namespace DradaTix.ViewModels
                 IsVThreeWatch = false;
                 PreferenceManager.ModelApproach = 2;
             }
-            else if (SelectedPlan.type == "多视")
+            else if (SelectedPlan.type == "多视" || SelectedPlan.type == "Multilook".Translate())
             {
                 HomeSource = $"Home{ProjectType.AllObject}";
                 VideoPath = "https://media.example/videos/objectAll.mp4";//轮播视频资源   

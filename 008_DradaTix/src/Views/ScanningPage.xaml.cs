@@ -267,7 +267,7 @@ namespace DradaTix.Views
 
 
         /// <summary>
-        /// The sweep loops forever by calling itself. Each pass fades the line from 1 to 0.8 to 0
+        /// The sweep loops by calling itself while animations run in time. Each pass fades the line from 1 to 0.8 to 0
         /// while moving it to 70% of the page height over 2 s, then snaps it back to 20%.
         /// </summary>
         public async void AnimationLine()
@@ -291,7 +291,9 @@ namespace DradaTix.Views
 
             IsStartAnimation = false;
 
-            AnimationLine();
+            // Where animations finish at once (animations turned off) a restart would recurse without end.
+            if (Xamarin.Forms.Internals.Ticker.Default.SystemEnabled)
+                AnimationLine();
         }
 
         private bool IsStartAnimation = false;
