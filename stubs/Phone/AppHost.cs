@@ -19,6 +19,12 @@ namespace PhoneHost
             Xamarin.Essentials.Platform.IsMainThreadCheck = () => !Device.IsInvokeRequired;
             Xamarin.Essentials.Platform.Output = new NoticeWriter();
             Plugin.BLE.CrossBluetoothLE.StandIn.TurntableName = options.Values.TryGetValue("turntable", out var turntable) ? turntable : null;
+            Xamarin.Essentials.DeviceInfo.Manufacturer = options.Values.TryGetValue("manufacturer", out var maker) ? maker : "Xiaomi";
+            // The head's log: the day's file in the cache's logs folder, where feedback takes the newest ones from.
+            var logs = Directory.CreateDirectory(Path.Combine(Xamarin.Essentials.FileSystem.CacheDirectory, "logs")).FullName;
+            var log = new NLog.Config.LoggingConfiguration();
+            log.AddRuleForAllLevels(new NLog.Targets.FileTarget("file") { FileName = Path.Combine(logs, "${date:format=yyyyMMdd}.log") });
+            NLog.LogManager.Configuration = log;
 
             DependencyService.Register<IToast, Toast>();
             DependencyService.Register<IWindow, Window>();

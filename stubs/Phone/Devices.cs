@@ -202,7 +202,11 @@ namespace PhoneHost
             Phone.Notify("[wechat] sign-in refused");
             return Task.FromResult(false);
         }
-        public void WXPay(Pay pay, string type = "") => Phone.Notify("[wechat pay] not paid");
+        public void WXPay(Pay pay, string type = "")
+        {
+            Phone.Notify("[wechat pay] not paid");
+            Device.BeginInvokeOnMainThread(() => DradaTix.Views.Popups.ActivityIndicatorPopup.Dismiss());
+        }
         public void WXShare(WXShareModel model) => Phone.Notify($"[wechat share] {Describe(model)}");
         public void WXLaunchApp() => Phone.Notify("[wechat] mini program not available");
 
@@ -217,7 +221,12 @@ namespace PhoneHost
 
     class Alipay : IAliPay
     {
-        public void AliPay(string orderString, string type = "") => Phone.Notify("[alipay] not paid");
+        // The payment answers unpaid; on a payment's answer the head closes the app's busy indicator.
+        public void AliPay(string orderString, string type = "")
+        {
+            Phone.Notify("[alipay] not paid");
+            Device.BeginInvokeOnMainThread(() => DradaTix.Views.Popups.ActivityIndicatorPopup.Dismiss());
+        }
         public Task<string> AliAuth()
         {
             Phone.Notify("[alipay] authorisation refused");

@@ -197,7 +197,9 @@ namespace PhoneHost
                     Add(t, depth, $"[progress {pb.Progress * 100:0}%]");
                     return;
                 case WebView w:
-                    Add(t, depth, "[web] " + ((w.Source as UrlWebViewSource)?.Url ?? "html"));
+                    var url = (w.Source as UrlWebViewSource)?.Url;
+                    var cookies = Uri.TryCreate(url, UriKind.Absolute, out var address) ? w.Cookies?.GetCookieHeader(address) : null;
+                    Add(t, depth, "[web] " + (url ?? "html") + (string.IsNullOrEmpty(cookies) ? "" : " | cookies: " + cookies));
                     return;
                 case ListView lv:
                     ListItems(lv, depth);

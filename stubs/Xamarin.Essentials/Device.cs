@@ -12,7 +12,8 @@ namespace Xamarin.Essentials
 
         public static string Model => "Phone stand-in";
 
-        public static string Manufacturer => "stand-in";
+        // Set by the phone (its --manufacturer option).
+        public static string Manufacturer { get; set; } = "stand-in";
 
         public static string Name => Environment.MachineName;
 
