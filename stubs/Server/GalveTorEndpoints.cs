@@ -406,7 +406,7 @@ namespace StandInServer
         {
             ["user_id"] = u.Id, ["login_name"] = u.Phone, ["nickname"] = u.NickName, ["headImgUrl"] = Avatar(c, u),
             ["created_time"] = u.CreatedMs, ["is_first_login"] = "0", ["is_new_user"] = "0", ["brief_introduction"] = "",
-            ["max_size"] = S.MaxSizeMb(u).ToString(), ["experience_vip"] = false,
+            ["max_size"] = S.MaxSizeMb(u).ToString(), ["experience_vip"] = u.Trial,
             ["vip_info"] = u.Vips.Count == 0 ? "该用户还不是会员"
                 : u.IsPaid ? u.Vips.Select(v => new { vipDescribe = v.VipDescribe, startTime = v.StartMs, endTime = v.EndMs })
                 : "会员已过期",

@@ -18,6 +18,8 @@ namespace StandInServer
         public int AvatarVersion;
         public float Integral;
         public int? InvitedBy;
+        // A trial member (experience_vip; the app counts its 14 days from the account's creation); only a test sets it.
+        public bool Trial;
         public HashSet<int> Tasks = new HashSet<int> { 1 };
         public List<Vip> Vips = new List<Vip>();
         public List<ExportPackage> Packages = new List<ExportPackage>();
