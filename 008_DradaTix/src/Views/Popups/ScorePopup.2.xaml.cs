@@ -437,7 +437,7 @@ namespace DradaTix.Views.Popups
                                 {
                                     // The awaiting caller gets true before the popup closes.
                                     // HasScore is saved only after the server returns 200.
-                                    popup.tcs.SetResult(true);
+                                    popup.tcs?.SetResult(true);
                                     PreferenceManager.HasScore = true;
                                     PopupTools.ClosePopuo(true);
                                 }
@@ -531,7 +531,7 @@ namespace DradaTix.Views.Popups
                 var result2 = await Http.GetAsync(Api.Cloud.UpdateUserIsScore());
                 if (result2 != null && JObject.Parse(result2)["code"].Value<string>() == "200")
                 {
-                    popup.tcs.SetResult(true);
+                    popup.tcs?.SetResult(true);
                     PreferenceManager.HasScore = true;
                     PopupTools.ClosePopuo(true);
                 }
@@ -598,7 +598,7 @@ namespace DradaTix.Views.Popups
                 var result2 = await Http.GetAsync(Api.Cloud.UpdateUserIsScore());
                 if (result2 != null && JObject.Parse(result2)["code"].Value<string>() == "200")
                 {
-                    popup.tcs.SetResult(true);
+                    popup.tcs?.SetResult(true);
                     PreferenceManager.HasScore = true;
                     PopupTools.ClosePopuo(true);
                 }
