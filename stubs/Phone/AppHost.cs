@@ -21,6 +21,7 @@ namespace PhoneHost
             Xamarin.Essentials.Platform.IsMainThreadCheck = () => !Device.IsInvokeRequired;
             Xamarin.Essentials.Platform.Output = new NoticeWriter();
             Plugin.BLE.CrossBluetoothLE.StandIn.Start(Turntable(options));
+            Xamarin.Essentials.DeviceInfo.Manufacturer = options.Values.TryGetValue("manufacturer", out var maker) ? maker : "Xiaomi";
 
             DependencyService.Register<IToast, Toast>();
             DependencyService.Register<IWindow, Window>();
