@@ -265,7 +265,7 @@ namespace DradaTix.Tests
             Server.MakePaid(phone, "钻石VIP", 5);
             Refresh(() => user.Vips.Add(new Vip { VipDescribe = "黄金VIP", StartMs = 0, EndMs = ServerState.NowMs + 30 * 86400000L }));
             Eventually(s, u => u.MemberType == MemberType.Monthly && u.OpenVipDescribe == "Enjoy your VIP benefits");
-            s.WaitFor($"[tap] VIP until:{DateTime.Now.AddDays(30):yyyy-MM-dd}");
+            s.WaitFor($"[tap] VIP until: | {DateTime.Now.AddDays(30):yyyy-MM-dd}");
         }
 
         [Fact]

@@ -388,6 +388,7 @@ namespace DradaTix.Utils
             // endTime is in milliseconds and is converted the same way as created_time:
             // milliseconds × 10,000 = ticks.
             var endDate = now2.AddTicks(((JObject)vipInfo).Value<long>("endTime") * 10000);
+            User.Instance.VipDate = endDate;
 
             DateTime globalDatetime2 = DateTime.UtcNow;
             var compareDate2 = System.DateTime.Compare(endDate, globalDatetime2);
@@ -408,8 +409,6 @@ namespace DradaTix.Utils
                 User.Instance.ExperienceVip = "NoOpenVip".Translate();
                 User.Instance.OpenVipDescribe = "OpenVipDescribe1".Translate();
             }
-            // Set after the label, which the personal page's converter reads when the date changes.
-            User.Instance.VipDate = endDate;
             // The member type comes only from vipDescribe of the latest membership. An unknown
             // value leaves MemberType unchanged.
             switch (((JObject)vipInfo).Value<string>("vipDescribe"))
