@@ -151,6 +151,8 @@ namespace DradaTix.Views
                     DependencyService.Get<IToast>().Show(msg);
                     if (!string.IsNullOrWhiteSpace(User.Instance.Token))
                     {
+                        // Registration is over, as after a login on the login page: a 401 logs out again.
+                        User.Instance.IsRegistering = false;
                         // The password is saved only after the login leaves a token in place.
                         PreferenceManager.LoginPass = pwd.Text;
                         await Application.Current.MainPage.Navigation.PopAsync();
