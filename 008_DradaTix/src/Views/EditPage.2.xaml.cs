@@ -36,7 +36,7 @@ namespace DradaTix.Views
                 button.SetBinding(IconButton.CommandProperty, "ChangeMode");
                 button.SetValue(IconButton.CommandParameterProperty, mode);
                 button.SetValue(IconButton.GlyphProperty, glyph);
-                button.SetBinding(IconButton.HighlightProperty, new Binding("Mode", converter: highlightConverter, converterParameter: mode));
+                button.SetBinding(IconButton.HighlightProperty, new Binding("Mode", BindingMode.OneWay, highlightConverter, mode));
                 return button;
             }
 
