@@ -39,16 +39,20 @@ namespace PhoneHost
 
             options.Overlays = () => PopupNavigation.Instance.PopupStack;
             options.PopOverlay = () => PopupNavigation.Instance.PopAsync();
-            return Phone.Start(() =>
+            var phone = Phone.Start(() =>
             {
                 var app = new DradaTix.App();
                 app.DescendantAdded += (sender, e) =>
                 {
                     if (e.Element is CameraView camera && camera.renderer == null)
                         camera.renderer = new Camera(camera);
+                    else if (e.Element is OpenGLView gl)
+                        GLView.Attach(gl);
                 };
                 return app;
             }, options);
+            Touch.AddCommands(phone);
+            return phone;
         }
 
         // What the device stand-ins print (browser, launcher, e-mail) goes on the screen.

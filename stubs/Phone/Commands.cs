@@ -85,6 +85,8 @@ namespace PhoneHost
                 return "nothing happens when that is tapped";
             foreach (var g in v.GestureRecognizers.OfType<TapGestureRecognizer>().ToList())
                 g.SendTapped(v);
+            if (Touch.Has(v))
+                Touch.Tap(v);
             var command = ScreenRenderer.TouchCommand(v);
             var parameter = ScreenRenderer.TouchParameter(v);
             if (command?.CanExecute(parameter) == true)

@@ -96,7 +96,7 @@ namespace PhoneHost
         static bool Visible(Element e) => e is not VisualElement v || v.IsVisible;
 
         public static bool Tappable(Element e) =>
-            e is View v && (v.GestureRecognizers.OfType<TapGestureRecognizer>().Any() || TouchCommand(v) != null);
+            e is View v && (v.GestureRecognizers.OfType<TapGestureRecognizer>().Any() || TouchCommand(v) != null || Touch.Has(v));
 
         public static ICommand TouchCommand(BindableObject b, bool parameter = false)
         {
@@ -195,6 +195,9 @@ namespace PhoneHost
                     return;
                 case ProgressBar pb:
                     Add(t, depth, $"[progress {pb.Progress * 100:0}%]");
+                    return;
+                case OpenGLView:
+                    Add(t, depth, GLView.Describe());
                     return;
                 case WebView w:
                     Add(t, depth, "[web] " + ((w.Source as UrlWebViewSource)?.Url ?? "html"));
