@@ -35,5 +35,9 @@ namespace Rg.Plugins.Popup.Pages
             get => (bool)GetValue(HasSystemPaddingProperty);
             set => SetValue(HasSystemPaddingProperty, value);
         }
+
+        // A back press closes the popup unless the page handles it (returns true); the page's parent is the
+        // Application, so Page's own handling (a modal pop) does not apply.
+        protected override bool OnBackButtonPressed() => false;
     }
 }
