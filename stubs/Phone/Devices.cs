@@ -207,7 +207,8 @@ namespace PhoneHost
         public void WXLaunchApp() => Phone.Notify("[wechat] mini program not available");
 
         public static string Describe(WXShareModel m) =>
-            $"{m.shareCategory} to {(m.ShareLocation == 1 ? "moments" : "friends")}: {m.Url} model={m.ModelId} name={m.ModelName} code={m.InviteCode}";
+            $"{m.shareCategory} to {(m.ShareLocation == 1 ? "moments" : "friends")}: {m.Url} model={m.ModelId} name={m.ModelName} code={m.InviteCode}"
+            + (m.modelUrl == null ? "" : $" link={m.modelUrl}");
     }
 
     class QQ : IQQ
