@@ -55,6 +55,8 @@ namespace PhoneHost
                 {
                     if (e.Element is CameraView camera && camera.renderer == null)
                         camera.renderer = new Camera(camera);
+                    else if (e.Element is OpenGLView gl)
+                        GLView.Attach(gl);
                 };
                 return app;
             }, options);
@@ -65,6 +67,7 @@ namespace PhoneHost
                 Plugin.BLE.CrossBluetoothLE.StandIn.IsOn = words[0] == "on";
                 return null;
             });
+            Touch.AddCommands(phone);
             return phone;
         }
 

@@ -24,9 +24,6 @@ namespace Rg.Plugins.Popup.Pages
             set => SetValue(CloseWhenBackgroundIsClickedProperty, value);
         }
 
-        // Back closes the popup unless the page's own override returns true.
-        protected override bool OnBackButtonPressed() => false;
-
         public bool IsAnimationEnabled
         {
             get => (bool)GetValue(IsAnimationEnabledProperty);
@@ -38,5 +35,9 @@ namespace Rg.Plugins.Popup.Pages
             get => (bool)GetValue(HasSystemPaddingProperty);
             set => SetValue(HasSystemPaddingProperty, value);
         }
+
+        // A back press closes the popup unless the page handles it (returns true); the page's parent is the
+        // Application, so Page's own handling (a modal pop) does not apply.
+        protected override bool OnBackButtonPressed() => false;
     }
 }
