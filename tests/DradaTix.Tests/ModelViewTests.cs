@@ -90,6 +90,7 @@ namespace DradaTix.Tests
         {
             s.Run("back");
             var screen = s.Screen;
+            s.Run("wait 1");
             for (var i = 0; i < 5 && s.Screen.Contains("(AdPopup)"); i++)
                 s.Tap("不再提示");
             for (var i = 0; i < 5 && s.Screen.Contains("== popup"); i++)
@@ -219,6 +220,7 @@ namespace DradaTix.Tests
             using (s)
             {
                 Open(s);
+                s.Tap("[tap] GlModelView");
                 var camera = Gl(s);
                 s.Tap("EditAR");
                 s.WaitFor("[gl] 40 vertices, matrix -1 -0 0 0 0 -1 0 0 0 0 1 0 -0 0.5 0 1");
@@ -276,7 +278,6 @@ namespace DradaTix.Tests
                 s.Tap("Unlock export");
                 s.Tap("Pay now");
                 s.WaitFor("[alipay] not paid");
-                s.Run("back");
                 Assert.True(Server(S => S.Orders.Any(o => o.UserId == S.Users.Single(u => u.Phone == phone).Id && o.GoodsId == 132 && !o.Paid)));
 
                 Session.Server.MakePaid(phone);
