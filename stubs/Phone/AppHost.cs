@@ -1,9 +1,11 @@
 // Stand-in for the Android head's MainActivity: it sets up the device for the app (folders, main thread, the
 // DependencyService registrations, renderers for the app's own camera view), then creates DradaTix.App.
+using System.Globalization;
 using System.IO;
 using System.Text;
 using DradaTix.DependencyServices;
 using DradaTix.Views.Controls;
+using NLog;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 
@@ -13,7 +15,13 @@ namespace PhoneHost
     {
         public static Phone Start(PhoneOptions options)
         {
+            // The device's language (a phone always has one): en-US unless --locale names another.
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture =
+                new CultureInfo(options.Values.TryGetValue("locale", out var locale) ? locale : "en-US");
             Xamarin.Essentials.Platform.DataFolder = options.Data;
+            // The head's log: the app's NLog lines go to the cache's logs/<yyyyMMdd>.log, which feedback and photo modelling send.
+            LogManager.Setup().LoadConfiguration(c => c.ForLogger(LogLevel.Info)
+                .WriteToFile(Path.Combine(Xamarin.Essentials.FileSystem.CacheDirectory, "logs", DradaTix.App.LogFileName + ".log")));
             Xamarin.Essentials.Platform.GalleryFolder = Plugin.Media.CrossMedia.GalleryFolder = Gallery.Folder = options.Gallery;
             Xamarin.Essentials.Platform.MainThreadDispatcher = Device.BeginInvokeOnMainThread;
             Xamarin.Essentials.Platform.IsMainThreadCheck = () => !Device.IsInvokeRequired;
@@ -39,7 +47,7 @@ namespace PhoneHost
 
             options.Overlays = () => PopupNavigation.Instance.PopupStack;
             options.PopOverlay = () => PopupNavigation.Instance.PopAsync();
-            return Phone.Start(() =>
+            var phone = Phone.Start(() =>
             {
                 var app = new DradaTix.App();
                 app.DescendantAdded += (sender, e) =>
@@ -49,6 +57,8 @@ namespace PhoneHost
                 };
                 return app;
             }, options);
+            Push.Attach(phone);
+            return phone;
         }
 
         // What the device stand-ins print (browser, launcher, e-mail) goes on the screen.

@@ -328,7 +328,17 @@ namespace PhoneHost
                 case "link":
                     if (!Uri.TryCreate(command.Substring(4).Trim(), UriKind.Absolute, out var uri))
                         throw new Usage("link URI");
-                    OnMain(() => App.SendOnAppLinkRequestReceived(uri));
+                    // The link brings the app's activity to the front: it pauses, gets the URI and resumes, and
+                    // Android's platform sends the page on top Disappearing and Appearing again.
+                    OnMain(() =>
+                    {
+                        var page = ScreenRenderer.TopPage(App.MainPage.Navigation.ModalStack.LastOrDefault() ?? App.MainPage);
+                        page.SendDisappearing();
+                        App.SendSleep();
+                        App.SendOnAppLinkRequestReceived(uri);
+                        App.SendResume();
+                        page.SendAppearing();
+                    });
                     return null;
                 case "answer":
                     return OnMain(() => Dialogs.Answer(command.Substring(6).Trim()));

@@ -3,6 +3,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -277,8 +278,28 @@ namespace PhoneHost
 
         List<(object Item, View View)> Made(ItemsView iv) => itemViews.GetValue(iv, _ => new List<(object, View)>());
 
+        readonly ConditionalWeakTable<ItemsView, INotifyCollectionChanged> watched = new ConditionalWeakTable<ItemsView, INotifyCollectionChanged>();
+
+        // A renderer binds a new view to an item put in the source: an item taken out and put back gets a new view.
+        void Watch(ItemsView iv)
+        {
+            if (iv.ItemsSource is not INotifyCollectionChanged source || watched.TryGetValue(iv, out var old) && old == source)
+                return;
+            watched.AddOrUpdate(iv, source);
+            var (view, table) = (new WeakReference<ItemsView>(iv), itemViews);
+            source.CollectionChanged += (s, e) =>
+            {
+                if (!view.TryGetTarget(out var v) || v.ItemsSource != s || !table.TryGetValue(v, out var made))
+                    return;
+                for (var i = 0; i < made.Count; i++)
+                    if (e.Action == NotifyCollectionChangedAction.Reset || e.OldItems?.Contains(made[i].Item) == true)
+                        made[i] = (new object(), made[i].View);
+            };
+        }
+
         void CollectionItems(ItemsView iv, int depth)
         {
+            Watch(iv);
             var made = Made(iv);
             var index = 0;
             if (iv is StructuredItemsView s && s.Header != null)
