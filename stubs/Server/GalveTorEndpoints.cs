@@ -185,7 +185,7 @@ namespace StandInServer
                     : Java(200, "ok", new Dictionary<string, object>
                     {
                         ["url"] = StorageUrl(c, S, "model-" + p.FpId),
-                        ["Content-MD5"] = Convert.ToHexString(MD5.HashData(p.Archive)).ToLowerInvariant(),
+                        ["Content-MD5"] = p.ArchiveMd5,
                     });
             });
             g.MapGet("/ter/getUpdateModelUploadUrl", (HttpContext c) =>

@@ -1,9 +1,10 @@
 // Stand-in for the app's backend: modelling and export. 3D reconstruction is not rebuilt: once a
-// project's source archive and cover are in, the server checks the archive is a zip and builds a
-// textured cube (UVs set, the uploaded cover as its texture) with the app's own LibModel writer
-// (Bym.Write), zipped as model.bym + model_m0.jpg; then it prints the push line a user would type on
-// the phone. The format converter is not rebuilt either: "obj" exports are a real Wavefront OBJ + MTL
-// written from the bym; every other format is the bym itself renamed model.<format>; textures go along.
+// project's source archive and cover are in, the server checks the archive is a zip with data (all
+// files empty fails) and builds a textured cube (UVs set, the uploaded cover as its texture) with the
+// app's own LibModel writer (Bym.Write), zipped as model.bym + model_m0.jpg; then it prints the push
+// line a user would type on the phone. The format converter is not rebuilt either: "obj" exports are
+// a real Wavefront OBJ + MTL written from the bym; every other format is the bym itself renamed
+// model.<format>; textures go along.
 using System.IO.Compression;
 using System.Numerics;
 using System.Text;
@@ -74,9 +75,9 @@ namespace StandInServer
         {
             using (var check = new ZipArchive(new MemoryStream(source)))
             {
-                if (check.Entries.Count == 0)
+                if (check.Entries.All(e => e.Length == 0))
                 {
-                    throw new InvalidDataException("the uploaded archive is empty");
+                    throw new InvalidDataException("the uploaded archive holds no data");
                 }
             }
             string dir = TempDir(), outDir = TempDir();

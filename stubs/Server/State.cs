@@ -34,7 +34,15 @@ namespace StandInServer
         public int UserId, Description, Version, CoverVersion;
         public bool IsFine, CanDownload, Unlocked;
         public long CreatedMs;
-        public byte[] Source, Cover, Archive;
+        public byte[] Source, Cover;
+        private byte[] archive;
+        // The storage records an object's MD5 when it is written, as object storage keeps its Content-MD5.
+        public byte[] Archive
+        {
+            get => archive;
+            set => (archive, ArchiveMd5) = (value, value == null ? null : Convert.ToHexString(MD5.HashData(value)).ToLowerInvariant());
+        }
+        public string ArchiveMd5 { get; private set; }
         public Dictionary<int, byte[]> Updates = new Dictionary<int, byte[]>();
     }
 
@@ -72,6 +80,7 @@ namespace StandInServer
         public readonly Dictionary<string, ExportTask> Exports = new Dictionary<string, ExportTask>();
         public bool ModelingServerRunning = true;
         public TimeSpan ModelingTime = TimeSpan.FromSeconds(2);
+        public long FreeSpaceMb = 1024;
         public string ApkVersion = "1.0", MandatoryVersion = "1.0";
         public Action<string> Print = Console.WriteLine;
         private int nextUserId = 100001, nextOrder = 1;
@@ -188,8 +197,8 @@ namespace StandInServer
         public long UsedSpace(ServerUser user) => Projects.Where(p => p.UserId == user.Id)
             .Sum(p => (long)(p.Source?.Length ?? 0) + (p.Cover?.Length ?? 0) + (p.Archive?.Length ?? 0) + p.Updates.Values.Sum(u => (long)u.Length));
 
-        // MB: 1024 for every user, plus 100 for each reward task done (binding, first model, Moments, official account, rating).
-        public long MaxSizeMb(ServerUser user) => 1024 + 100 * user.Tasks.Count(t => t is 2 or 3 or 4 or 5 or 7);
+        // MB: FreeSpaceMb (1024) for every user, plus 100 for each reward task done (binding, first model, Moments, official account, rating).
+        public long MaxSizeMb(ServerUser user) => FreeSpaceMb + 100 * user.Tasks.Count(t => t is 2 or 3 or 4 or 5 or 7);
 
         public static readonly (int Type, int GoodsId, float Price, string Subject, string VipLeave)[] Goods =
         {
