@@ -203,7 +203,6 @@ namespace DradaTix.ViewModels
         ~BluetoothViewModel()
         {
             ble.Adapter.StopScanningForDevicesAsync();
-            OnPropertyChanged(nameof(Title));
         }
 
         private void Adapter_DeviceDiscovered(object sender, DeviceEventArgs e)

@@ -489,7 +489,6 @@ namespace DradaTix.Views.Popups
             ~BlueConnectionViewModel()
             {
                 ble.Adapter.StopScanningForDevicesAsync();
-                OnPropertyChanged(nameof(Title));
             }
 
             private void Adapter_DeviceDiscovered(object sender, Plugin.BLE.Abstractions.EventArgs.DeviceEventArgs e)
