@@ -272,6 +272,10 @@ namespace DradaTix.Views
         /// </summary>
         public async void AnimationLine()
         {
+            // With the system's animations off every animation ends at once, and the sweep would call
+            // itself without end until the stack overflows.
+            if (!Xamarin.Forms.Internals.Ticker.Default.SystemEnabled)
+                return;
             // While this is true, StarTaking will not start a second concurrent sweep.
             IsStartAnimation = true;
             line.IsVisible = true;
