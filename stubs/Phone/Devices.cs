@@ -249,7 +249,11 @@ namespace PhoneHost
             else
                 File.WriteAllBytes(file, Array.Empty<byte>());
             Phone.Notify("[camera] recorded " + file);
-            Device.BeginInvokeOnMainThread(() => view.RaiseMediaCaptured(file));
+            // The file is complete when the recorder stops, so the view hears of it before StopRecord returns.
+            if (Device.IsInvokeRequired)
+                Device.BeginInvokeOnMainThread(() => view.RaiseMediaCaptured(file));
+            else
+                view.RaiseMediaCaptured(file);
         }
 
         public void LockFocus() => view.RaiseFocus(view.Width / 2, view.Height / 2);
