@@ -288,6 +288,37 @@ namespace DradaTix.Tests
         }
 
         [Fact]
+        public void WithTheTurntableConnectedTheObjectScanTurnsItAndRecordsForItsTime()
+        {
+            using var s = new Session(null, "--turntable", "Cyvolor-DradaTix-01");
+            SignIn(s);
+            Video(s, "VID_3.mp4", 20);
+            var adapter = Plugin.BLE.CrossBluetoothLE.Current.Adapter;
+            var written = new System.Collections.Concurrent.ConcurrentQueue<byte[]>();
+            void OnWritten(byte[] data) => written.Enqueue(data);
+            Plugin.BLE.CrossBluetoothLE.StandIn.Written += OnWritten;
+            try
+            {
+                adapter.StartScanningForDevicesAsync().Wait();
+                adapter.ConnectToDeviceAsync(adapter.DiscoveredDevices.Single()).Wait();
+                var name = Name("Turned");
+                NewProject(s, name);
+                s.Do("swipe", "[carousel", "left");
+                s.WaitFor("器物-单视");
+                Assert.Contains("[camera] recording", s.Tap("[button] ShootingBlue"));
+                s.WaitFor($"{name} | Uploading", 40);
+                Assert.Equal(new byte[] { 0x38 }, written.Single());
+                WaitOnServer(state => state.Projects.Last(p => p.Name == name).Archive != null);
+            }
+            finally
+            {
+                Plugin.BLE.CrossBluetoothLE.StandIn.Written -= OnWritten;
+                foreach (var device in adapter.ConnectedDevices)
+                    adapter.DisconnectDeviceAsync(device).Wait();
+            }
+        }
+
+        [Fact]
         public void AnEmptyRecordingFailsToModelAndIsScannedAgain()
         {
             using var s = new Session();
