@@ -2,7 +2,6 @@
 // MessageReceiver): once a user is logged in it delivers the registration result (so the receiver subscribes its
 // topic and sets its alias), and `push FP_ID success|fail` delivers a notification on channel pre213, as the
 // service would, on the main thread.
-using System;
 using Com.Xiaomi.Mipush.Sdk;
 using DradaTix;
 using DradaTix.Droid;
