@@ -15,7 +15,13 @@ namespace PhoneHost
     {
         public static Phone Start(PhoneOptions options)
         {
+            // The device's language (a phone always has one): en-US unless --locale names another.
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture =
+                new CultureInfo(options.Values.TryGetValue("locale", out var locale) ? locale : "en-US");
             Xamarin.Essentials.Platform.DataFolder = options.Data;
+            // The head's log: the app's NLog lines go to the cache's logs/<yyyyMMdd>.log, which feedback and photo modelling send.
+            LogManager.Setup().LoadConfiguration(c => c.ForLogger(LogLevel.Info)
+                .WriteToFile(Path.Combine(Xamarin.Essentials.FileSystem.CacheDirectory, "logs", DradaTix.App.LogFileName + ".log")));
             Xamarin.Essentials.Platform.GalleryFolder = Plugin.Media.CrossMedia.GalleryFolder = Gallery.Folder = options.Gallery;
             Xamarin.Essentials.Platform.MainThreadDispatcher = Device.BeginInvokeOnMainThread;
             Xamarin.Essentials.Platform.IsMainThreadCheck = () => !Device.IsInvokeRequired;
@@ -40,12 +46,6 @@ namespace PhoneHost
             DependencyService.Register<IAliPay, Alipay>();
             DependencyService.Register<IApplePay, ApplePay>();
 
-            // A phone always has a locale (Android's default is en-US); the app's pages pick their texts by its name.
-            if (CultureInfo.CurrentCulture.Name.Length == 0)
-                CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("en-US");
-            // The head configures the app's logger: one file a day in the cache, which feedback sends.
-            LogManager.Setup().LoadConfiguration(c => c.ForLogger().WriteToFile(Path.Combine(Xamarin.Essentials.FileSystem.CacheDirectory, "logs", "${date:format=yyyyMMdd}.log")));
-
             options.Overlays = () => PopupNavigation.Instance.PopupStack;
             options.PopOverlay = () => PopupNavigation.Instance.PopAsync();
             var phone = Phone.Start(() =>
@@ -68,6 +68,7 @@ namespace PhoneHost
                 return null;
             });
             Touch.AddCommands(phone);
+            Push.Attach(phone);
             return phone;
         }
 

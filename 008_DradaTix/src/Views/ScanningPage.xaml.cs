@@ -267,11 +267,15 @@ namespace DradaTix.Views
 
 
         /// <summary>
-        /// The sweep loops by calling itself while animations run in time. Each pass fades the line from 1 to 0.8 to 0
+        /// The sweep loops by calling itself while the system's animations run. Each pass fades the line from 1 to 0.8 to 0
         /// while moving it to 70% of the page height over 2 s, then snaps it back to 20%.
         /// </summary>
         public async void AnimationLine()
         {
+            // With the system's animations off every animation ends at once, and the sweep would call
+            // itself without end until the stack overflows.
+            if (!Xamarin.Forms.Internals.Ticker.Default.SystemEnabled)
+                return;
             // While this is true, StarTaking will not start a second concurrent sweep.
             IsStartAnimation = true;
             line.IsVisible = true;
@@ -291,9 +295,7 @@ namespace DradaTix.Views
 
             IsStartAnimation = false;
 
-            // Where animations finish at once (animations turned off) a restart would recurse without end.
-            if (Xamarin.Forms.Internals.Ticker.Default.SystemEnabled)
-                AnimationLine();
+            AnimationLine();
         }
 
         private bool IsStartAnimation = false;
