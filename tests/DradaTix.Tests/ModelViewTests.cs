@@ -24,7 +24,8 @@ namespace DradaTix.Tests
             cover.Erase(SKColors.Orange);
             var source = new MemoryStream();
             using (var zip = new ZipArchive(source, ZipArchiveMode.Create, true))
-                zip.CreateEntry("photo.jpg");
+                using (var photo = zip.CreateEntry("photo.jpg").Open())
+                    photo.WriteByte(1);
             var archive = Modelling.Build(source.ToArray(), cover.Encode(SKEncodedImageFormat.Jpeg, 90).ToArray());
             var fps = (names.Length == 0 ? new[] { "cube" } : names).Select(name =>
             {

@@ -385,7 +385,7 @@ namespace DradaTix.Tests
             var id = "model-" + p.FpId;
             s.Run($"link dradatix://model?para={p.FpId}***{storage}/storage/{id}?sig={Session.Server.Sign(id)}");
             s.WaitFor("== popup (TempPage) ==");
-            s.WaitFor("== popup (TempPage) ==\n  1. [tap] (icon)");
+            s.WaitFor("[gl] 36 vertices");
             Assert.True(File.Exists(Path.Combine(s.Data, "cache", "sharemodel", "model.bym")));
         }
 

@@ -42,6 +42,13 @@ namespace DradaTix.Tests
             options.Data = Data;
             options.Gallery = Path.Combine(Data, "gallery");
             Phone = AppHost.Start(options);
+            // A new start of the program: the transfer managers are process-wide, and one a stopped phone left busy
+            // would never run again.
+            Phone.OnMain(() =>
+            {
+                DradaTix.Utils.UploadManager.Instance.IsUploading = false;
+                DradaTix.Services.DownloadManager.Instance.IsDownloading = false;
+            });
         }
 
         public static string NewDataFolder() => Directory.CreateTempSubdirectory("dradatix").FullName;
