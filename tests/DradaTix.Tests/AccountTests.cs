@@ -5,6 +5,7 @@ using System.Text.RegularExpressions;
 using SkiaSharp;
 using StandInServer;
 using Xunit;
+using static DradaTix.Tests.Session;
 
 namespace DradaTix.Tests
 {
@@ -12,17 +13,7 @@ namespace DradaTix.Tests
     {
         static ServerState Server => Session.Server;
 
-        static void OnServer(Action<ServerState> change)
-        {
-            Server.Gate.Wait();
-            try { change(Server); } finally { Server.Gate.Release(); }
-        }
-
-        static ServerUser UserOf(string phone)
-        {
-            Server.Gate.Wait();
-            try { return Server.Users.SingleOrDefault(u => u.Phone == phone); } finally { Server.Gate.Release(); }
-        }
+        static ServerUser UserOf(string phone) => OnServer(s => s.Users.SingleOrDefault(u => u.Phone == phone));
 
         static string NewUser()
         {

@@ -18,16 +18,8 @@ namespace DradaTix.Tests
             return phone;
         }
 
-        static Feedback[] FeedbacksOf(string phone)
-        {
-            Session.Server.Gate.Wait();
-            try
-            {
-                var id = Session.Server.Users.Single(u => u.Phone == phone).Id;
-                return Session.Server.Feedbacks.Where(f => f.UserId == id).ToArray();
-            }
-            finally { Session.Server.Gate.Release(); }
-        }
+        static Feedback[] FeedbacksOf(string phone) =>
+            Session.OnServer(s => s.Feedbacks.Where(f => f.UserId == s.Users.Single(u => u.Phone == phone).Id).ToArray());
 
         static void Gallery(Session s, int photos)
         {

@@ -5,18 +5,13 @@ using System.Linq;
 using DradaTix.Utils;
 using StandInServer;
 using Xunit;
+using static DradaTix.Tests.Session;
 
 namespace DradaTix.Tests
 {
     public class MembershipTests
     {
         static ServerState Server => Session.Server;
-
-        static T OnServer<T>(Func<ServerState, T> f)
-        {
-            Server.Gate.Wait();
-            try { return f(Server); } finally { Server.Gate.Release(); }
-        }
 
         static ServerUser User(string phone) => OnServer(s => s.Users.Single(u => u.Phone == phone));
 

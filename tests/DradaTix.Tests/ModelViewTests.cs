@@ -30,7 +30,7 @@ namespace DradaTix.Tests
             var fps = (names.Length == 0 ? new[] { "cube" } : names).Select(name =>
             {
                 var fp = ServerState.NewId();
-                Server(S =>
+                Session.OnServer(S =>
                 {
                     S.Projects.Add(new ServerProject
                     {
@@ -46,14 +46,7 @@ namespace DradaTix.Tests
             return (s, phone, fps);
         }
 
-        static T Server<T>(Func<ServerState, T> read)
-        {
-            Session.Server.Gate.Wait();
-            try { return read(Session.Server); }
-            finally { Session.Server.Gate.Release(); }
-        }
-
-        static ServerProject Project(string fp) => Server(S => S.Projects.Single(p => p.FpId == fp));
+        static ServerProject Project(string fp) => Session.OnServer(S => S.Projects.Single(p => p.FpId == fp));
 
         // Opens the model from the home list and waits until its first frame is drawn.
         static void Open(Session s, string name = "cube")
@@ -185,7 +178,7 @@ namespace DradaTix.Tests
                 s.Tap("[tap] 线上导出");
                 s.WaitFor("[share] ");
                 var file = Regex.Match(s.Screen, @"\[share\] (\S+)").Groups[1].Value;
-                var export = Server(S => S.Exports.Values.Single(t => t.FpId == fps[0]));
+                var export = Session.OnServer(S => S.Exports.Values.Single(t => t.FpId == fps[0]));
                 Assert.Equal("obj", export.Format);
                 Assert.Equal(MD5.HashData(export.Zip), MD5.HashData(File.ReadAllBytes(file)));
                 using var zip = new ZipArchive(File.OpenRead(file));
@@ -279,7 +272,7 @@ namespace DradaTix.Tests
                 s.Tap("Unlock export");
                 s.Tap("Pay now");
                 s.WaitFor("[alipay] not paid");
-                Assert.True(Server(S => S.Orders.Any(o => o.UserId == S.Users.Single(u => u.Phone == phone).Id && o.GoodsId == 132 && !o.Paid)));
+                Assert.True(Session.OnServer(S => S.Orders.Any(o => o.UserId == S.Users.Single(u => u.Phone == phone).Id && o.GoodsId == 132 && !o.Paid)));
 
                 Session.Server.MakePaid(phone);
                 s.Tap("EditExport");
@@ -298,7 +291,7 @@ namespace DradaTix.Tests
                 s.Tap("Unlock embed code");
                 s.Tap("Pay now");
                 s.WaitFor("[alipay] not paid");
-                Assert.True(Server(S => S.Orders.Any(o => o.FpId == fps[0] && o.Kind == "fp-share" && !o.Paid)));
+                Assert.True(Session.OnServer(S => S.Orders.Any(o => o.FpId == fps[0] && o.Kind == "fp-share" && !o.Paid)));
             }
         }
     }

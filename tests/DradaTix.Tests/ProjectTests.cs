@@ -11,6 +11,7 @@ using DradaTix.DependencyServices;
 using SkiaSharp;
 using StandInServer;
 using Xunit;
+using static DradaTix.Tests.Session;
 
 namespace DradaTix.Tests
 {
@@ -19,12 +20,6 @@ namespace DradaTix.Tests
         static int names;
 
         internal static string Name(string prefix) => prefix + Interlocked.Increment(ref names);
-
-        internal static T OnServer<T>(Func<ServerState, T> read)
-        {
-            Session.Server.Gate.Wait();
-            try { return read(Session.Server); } finally { Session.Server.Gate.Release(); }
-        }
 
         internal static ServerProject Project(string name) => OnServer(s => s.Projects.LastOrDefault(p => p.Name == name));
 

@@ -31,6 +31,15 @@ namespace DradaTix.Tests
 
         public static ServerState Server => server.Value;
 
+        // Reads or changes the server's state between its requests.
+        public static T OnServer<T>(Func<ServerState, T> f)
+        {
+            Server.Gate.Wait();
+            try { return f(Server); } finally { Server.Gate.Release(); }
+        }
+
+        public static void OnServer(Action<ServerState> f) => OnServer(s => { f(s); return 0; });
+
         public readonly string Data;
         public readonly Phone Phone;
 
@@ -79,8 +88,7 @@ namespace DradaTix.Tests
         public string SignIn(string phone = null, string password = "Passw0rd1")
         {
             phone ??= NewPhone();
-            Server.Gate.Wait();
-            try { Server.AddUser(phone, password, phone); } finally { Server.Gate.Release(); }
+            OnServer(s => s.AddUser(phone, password, phone));
             if (Screen.Contains("(GuidePage)"))
             {
                 Tap("[button] 同意");
