@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using SkiaSharp;
 using StandInServer;
 using Xunit;
@@ -32,17 +31,10 @@ namespace DradaTix.Tests
             return s;
         }
 
-        // The number of the element showing text, to type into it again once it shows a value.
-        static string No(Session s, string text)
-        {
-            s.WaitFor(text);
-            return s.Screen.Split('\n').First(l => l.Contains(text) && Regex.IsMatch(l, @"^\s*\d+\.")).Trim().Split('.')[0];
-        }
-
         static void LogIn(Session s, string phone, string password)
         {
-            s.Run($"type {No(s, "[entry]")} {phone}");
-            s.Run($"type {No(s, "[password]")} {password}");
+            s.Run($"type {s.No("[entry]")} {phone}");
+            s.Run($"type {s.No("[password]")} {password}");
             s.Tap("[button] Log in");
         }
 
@@ -162,7 +154,7 @@ namespace DradaTix.Tests
             var phone = SignIn(s);
             s.Tap("[button] DefaultAvatar");
             s.Tap("[tap] Nickname");
-            s.Run($"type {No(s, "[entry]")} 小明同学");
+            s.Run($"type {s.No("[entry]")} 小明同学");
             s.Tap("[tap] Done");
             s.WaitFor("[tap] Nickname | 小明同学");
             Assert.Equal("小明同学", UserOf(phone).NickName);
@@ -282,7 +274,7 @@ namespace DradaTix.Tests
             s.WaitFor("[toast] 账号或密码错误");
 
             s.Tap("[button] Register");
-            var (phone, code, pwd, sure) = (No(s, "(Phone number)"), No(s, "(Verification code)"), No(s, "(Password)"), No(s, "(Confirm password)"));
+            var (phone, code, pwd, sure) = (s.No("(Phone number)"), s.No("(Verification code)"), s.No("(Password)"), s.No("(Confirm password)"));
             Expect(s, "[button] Send code", "Phone number cannot be empty");
             Expect(s, "[button] Register", "请同意用户协议和隐私政策！");
             s.Tap("[ ]");
@@ -296,7 +288,7 @@ namespace DradaTix.Tests
             s.Run("back");
 
             s.Tap("Forgot password?");
-            var (phone2, pwd2, sure2) = (No(s, "(Phone number)"), No(s, "(Reset password)"), No(s, "(确认密码)"));
+            var (phone2, pwd2, sure2) = (s.No("(Phone number)"), s.No("(Reset password)"), s.No("(确认密码)"));
             Expect(s, "[button] Send code", "Please enter your phone number");
             Expect(s, "[button] Reset password", "两次输入的密码不一致", (phone2, "13800138000"), (pwd2, "Reset333x"), (sure2, "Reset333y"));
         }
@@ -308,7 +300,7 @@ namespace DradaTix.Tests
             var phone = SignIn(s);
             OpenSettings(s);
             s.Tap("Change password");
-            var (code, pwd, sure) = (No(s, "(Verification code)"), No(s, "(New password)"), No(s, "(Confirm password)"));
+            var (code, pwd, sure) = (s.No("(Verification code)"), s.No("(New password)"), s.No("(Confirm password)"));
             Expect(s, "[button] Reset password", "验证码,新密码,确认新密码,不能为空。");
             Expect(s, "[button] Reset password", "The passwords do not match", (code, "000000"), (pwd, "NewPass22"), (sure, "NewPass23"));
             Expect(s, "[button] Reset password", "密码长度不正确", (pwd, "Ab1"), (sure, "Ab1"));
@@ -317,7 +309,7 @@ namespace DradaTix.Tests
             s.Run("back");
 
             s.Tap("Delete account");
-            var (phone2, code2) = (No(s, "(Phone number or username)"), No(s, "(Verification code)"));
+            var (phone2, code2) = (s.No("(Phone number or username)"), s.No("(Verification code)"));
             Assert.Contains("[button off] Submit", s.Screen);
             Expect(s, "[button] Submit", "手机号格式不正确！", (phone2, "23800138000"), (code2, "123456"));
             Expect(s, "[button] Submit", "验证码错误", (phone2, phone));
@@ -329,7 +321,7 @@ namespace DradaTix.Tests
             s.Tap("[button] DefaultAvatar");
             s.Tap("[tap] Nickname");
             Expect(s, "[tap] Done", "Nothing changed");
-            Expect(s, "[tap] Done", "Please enter a name", (No(s, "[entry]"), ""));
+            Expect(s, "[tap] Done", "Please enter a name", (s.No("[entry]"), ""));
         }
     }
 }

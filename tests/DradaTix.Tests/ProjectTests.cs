@@ -26,17 +26,8 @@ namespace DradaTix.Tests
         // A user made on the server (with what setup adds there first), logged in through the login page, on Home.
         internal static ServerUser SignIn(Session s, Action<ServerUser> setup = null)
         {
-            var phone = Session.NewPhone();
-            var user = OnServer(state => state.AddUser(phone, "Passw0rd1", phone));
-            OnServer(_ => { setup?.Invoke(user); return 0; });
-            if (s.Screen.Contains("(GuidePage)"))
-            {
-                s.Tap("[button] 同意");
-                s.Tap("[button] Skip");
-            }
-            s.Type("(Phone number or username)", phone);
-            s.Type("(Password)", "Passw0rd1");
-            s.Tap("[button] Log in");
+            ServerUser user = null;
+            s.SignIn(setup: u => { user = u; setup?.Invoke(u); });
             s.Tap("[button] tgbtn");
             // The user ticks "don't show again" on the first advert.
             s.Phone.OnMain(() => Utils.PreferenceManager.AdIsRember = false);

@@ -72,10 +72,15 @@ namespace DradaTix.Tests
         // Does to the element showing text what the command does to a number ("tap", "type N ...").
         public string Do(string command, string text, string rest = null)
         {
-            WaitFor(text);
-            var line = Screen.Split('\n').First(l => l.Contains(text) && System.Text.RegularExpressions.Regex.IsMatch(l, @"^\s*\d+\."));
-            var n = line.Trim().Split('.')[0];
+            var n = No(text);
             return Run(rest == null ? $"{command} {n}" : $"{command} {n} {rest}");
+        }
+
+        // The number of the element showing text (kept to reach it again once it shows a value).
+        public string No(string text)
+        {
+            WaitFor(text);
+            return Screen.Split('\n').First(l => l.Contains(text) && System.Text.RegularExpressions.Regex.IsMatch(l, @"^\s*\d+\.")).Trim().Split('.')[0];
         }
 
         public string Tap(string text) => Do("tap", text);
@@ -84,11 +89,16 @@ namespace DradaTix.Tests
 
         public static string NewPhone() => $"139{Environment.ProcessId % 10000:D4}{System.Threading.Interlocked.Increment(ref phones):D4}";
 
-        // A new user made on the server, logged in through the login page; gives the user's phone.
-        public string SignIn(string phone = null, string password = "Passw0rd1")
+        // A new user made on the server (with what setup adds there first), logged in through the login page; gives
+        // the user's phone.
+        public string SignIn(string phone = null, string password = "Passw0rd1", Action<ServerUser> setup = null)
         {
             phone ??= NewPhone();
-            OnServer(s => s.AddUser(phone, password, phone));
+            OnServer(s =>
+            {
+                var user = s.AddUser(phone, password, phone);
+                setup?.Invoke(user);
+            });
             if (Screen.Contains("(GuidePage)"))
             {
                 Tap("[button] 同意");
