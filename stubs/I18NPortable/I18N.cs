@@ -63,11 +63,13 @@ namespace I18NPortable
                 string line;
                 while ((line = reader.ReadLine()) != null)
                 {
-                    line = line.Trim();
+                    // "key = value": only the space after '=' separates; a value's other edge spaces stay,
+                    // since the views join translated pieces as they are.
                     var eq = line.IndexOf('=');
-                    if (line.StartsWith("#") || eq <= 0)
+                    if (line.TrimStart().StartsWith("#") || eq <= 0)
                         continue;
-                    loaded[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim().Replace("\\n", "\n");
+                    var value = line.Substring(eq + 1);
+                    loaded[line.Substring(0, eq).Trim()] = (value.StartsWith(" ") ? value.Substring(1) : value).Replace("\\n", "\n");
                 }
             }
             table = loaded;

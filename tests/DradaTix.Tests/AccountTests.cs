@@ -244,7 +244,7 @@ namespace DradaTix.Tests
             again.WaitFor("近处");
             again.Tap("[button] DefaultAvatar");
             again.Tap("Exports left");
-            again.WaitFor("Face exports:3left");
+            again.WaitFor("Face exports: 3 left");
         }
 
         [Fact]

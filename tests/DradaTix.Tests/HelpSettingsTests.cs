@@ -44,6 +44,16 @@ namespace DradaTix.Tests
         }
 
         [Fact]
+        public void TheMeTabShowsItsTitleAndTheOnlineHelpKeepsTheSpacesBetweenItsPieces()
+        {
+            using var s = new Session();
+            OnMeTab(s);
+            s.WaitFor("1. My account");
+            s.Tap("[tap] Online help");
+            s.WaitFor("Need help? Add our customer service on WeChat.");
+        }
+
+        [Fact]
         public void AHelpCategoryListsAndSearchesOnlyItsOwnQuestions()
         {
             using var s = new Session();

@@ -127,7 +127,7 @@ namespace DradaTix.Tests
             s.Tap("[tap] (icon) | Me");
             s.Tap("[button] ChangeID");
             s.Tap("[tap] Exports left");
-            s.WaitFor("Subject exports:3left");
+            s.WaitFor("Subject exports: 3 left");
             s.Tap("[tap] Package details");
             s.WaitFor("主体赠送");
             Assert.Contains("3次", s.Screen);

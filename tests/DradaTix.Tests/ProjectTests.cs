@@ -197,6 +197,8 @@ namespace DradaTix.Tests
             Assert.NotNull(fp);
             s.Run("back");
             s.WaitFor($"{name} | Waiting for scan");
+            s.Tap($"{name} | Waiting for scan");
+            s.WaitFor("== (ScanningPage) ==");
         }
 
         [Fact]

@@ -67,9 +67,9 @@ namespace DradaTix.Models
         /// </summary>
         Failed = 6,
         /// <summary>
-        /// 等待扫描
+        /// 等待扫描: the scanning page's name for Created.
         /// </summary>
-        Waiting = 7,
+        Waiting = Created,
         /// <summary>
         /// The push service's names for CanDownload and Failed.
         /// </summary>

@@ -121,7 +121,7 @@ namespace DradaTix.Views.Tabs
                 TextColor = Color.White,
                 VerticalOptions = LayoutOptions.Center
             };
-            titleLabel.SetBinding(Label.TextProperty, new Binding("Strings[UserCenterAccount]"));
+            titleLabel.SetBinding(Label.TextProperty, new Binding("BindingContext.Strings[UserCenterAccount]", source: this));
             titleView.Content = titleLabel;
             header.Children.Add(titleView);
 
