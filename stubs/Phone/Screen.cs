@@ -126,7 +126,7 @@ namespace PhoneHost
             if (!Visible(e) || Interactive(e))
                 return "";
             if (e is Label l)
-                return LabelText(l);
+                return LabelText(l).Trim();
             return string.Join(" | ", Children(e).Select(Words).Where(s => s.Length > 0));
         }
 

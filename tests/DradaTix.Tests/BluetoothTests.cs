@@ -52,7 +52,7 @@ namespace DradaTix.Tests
             using var s = new Session(null, "--turntable", "T1");
             s.SignIn();
             CreateObjectProject(s, "vase", true);
-            s.Tap("[button] Search:DradaTix");
+            s.Tap("[button] Search: DradaTix");
             s.Tap(Turntable);
             s.WaitFor("[toast] Connected:" + Turntable);
             ShortRecordings(s);
@@ -76,7 +76,7 @@ namespace DradaTix.Tests
             using var s = new Session();
             s.SignIn();
             CreateObjectProject(s, "cup", false);
-            s.Tap("[button] Search:DradaTix");
+            s.Tap("[button] Search: DradaTix");
             Assert.DoesNotContain("Cyvolor", s.Screen);
             s.Tap("[tap] (icon)");
             s.Tap("[button] Shooting");
@@ -92,7 +92,7 @@ namespace DradaTix.Tests
             {
                 s.SignIn();
                 CreateObjectProject(s, "cup", false);
-                s.Tap("[button] Search:DradaTix");
+                s.Tap("[button] Search: DradaTix");
                 s.Tap(Turntable);
                 s.WaitFor("[toast] Connected:" + Turntable);
             }

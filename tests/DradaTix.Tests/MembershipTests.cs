@@ -82,7 +82,7 @@ namespace DradaTix.Tests
             Assert.Contains("[button] DefaultAvatar", s.Screen);
             s.Run("back");
             s.WaitFor("[tap] 0.00B / 1.10GB | cloud space");
-            Assert.Contains($"2. {phone}", s.Screen);
+            Assert.Contains($"3. {phone}", s.Screen);
         }
 
         [Fact]
@@ -96,7 +96,7 @@ namespace DradaTix.Tests
             var user = User(phone);
             OnServer(x => user.NickName = "Ann");
             s.Run("back");
-            s.WaitFor("2. Ann");
+            s.WaitFor("3. Ann");
         }
 
         [Fact]
