@@ -33,7 +33,7 @@ namespace Com.Tencent.Open.Log
 		[global::Android.Runtime.Register ("INFO")]
 		public const int Info = 0x4;
 		[global::Android.Runtime.Register ("INFO_AND_ABOVE")]
-		public const int InfoAndAbove = 0x3e;
+		public const int InfoAndAbove = 0x3c;
 		[global::Android.Runtime.Register ("VERBOSE")]
 		public const int Verbose = 0x1;
 		[global::Android.Runtime.Register ("WARN")]
