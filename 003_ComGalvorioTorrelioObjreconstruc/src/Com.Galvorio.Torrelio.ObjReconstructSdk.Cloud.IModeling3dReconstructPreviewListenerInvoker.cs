@@ -196,7 +196,7 @@ namespace Com.Galvorio.Torrelio.Objreconstructsdk.Cloud
 
         object sender;
 
-        public EventHandler<ErrorEventArgs>? OnErrorHandler;
+        public EventHandler<ReconstructErrorEventArgs>? OnErrorHandler;
         public EventHandler<ReconstructResultEventArgs>? OnResultHandler;
 
         public IModeling3dReconstructPreviewListenerImplementor (object sender) :
@@ -216,7 +216,7 @@ namespace Com.Galvorio.Torrelio.Objreconstructsdk.Cloud
             // and the call.
             var __h = OnErrorHandler;
             if (__h != null)
-                __h (sender, new ErrorEventArgs (p0, p1, p2));
+                __h (sender, new ReconstructErrorEventArgs (p0, p1, p2));
         }
 
         public void OnResult (string? p0, Java.Lang.Object? p1)
