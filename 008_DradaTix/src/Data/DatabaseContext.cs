@@ -65,7 +65,7 @@ namespace DradaTix.Data
             var data = Instance.Uploads.Where(u => !u.Completed && u.UserId == User.Instance.Id);
             int index = data.Count() == 0 ? 0 : data.Max(u => u.Order);
 
-            Instance.Uploads.Add(new Upload
+            var entry = Instance.Uploads.Add(new Upload
             {
                 Path = path,
                 FpMd5 = fpmd5,
@@ -76,7 +76,10 @@ namespace DradaTix.Data
                 Type = type
             });
 
-            return TrySaveChanges(out _);
+            if (TrySaveChanges(out _)) return true;
+
+            entry.State = EntityState.Detached;
+            return false;
         }
 
         /// <summary>
