@@ -202,6 +202,7 @@ namespace DradaTix.Services
             string filePath = System.IO.Path.Combine(App.CachePath, $"{this.Fpid}.zip");
             using Stream outputStream = new FileStream(filePath, FileMode.Create);
             bool sucess = await downloader.DownloadAsync(new Uri(url), outputStream, token, Fpid);
+            outputStream.Dispose();
             downloader.DownloadProgressChanged -= onProgressChanged;
             downloader.Dispose();
             bool unzipSucess;
