@@ -202,10 +202,9 @@ namespace DradaTix
             user.MemberType = MemberType.None;
             user.VipDate = DateTime.MinValue;
             user.ExperienceVip = null;
-            // Setting the token to null raises TokenChanged here, before the export counters,
-            // description and project list are reset, so a handler that reads them sees values
-            // from the previous account.
-            user.Token = null;
+            // The token is cleared in Preferences directly so that TokenChanged is raised once,
+            // at the end, after the export counters, description and project list are reset.
+            Preferences.Set(nameof(Token), null, SharedName);
 
             // ObjectExportNumqipao and the int counters such as ObjectExportNumber are not reset
             // here and keep the last account's values.
@@ -217,10 +216,12 @@ namespace DradaTix
             user.GeneralExportNum = "GeneralExport".Translate() + " 0 " + "Num".Translate();
             user.OpenVipDescribe = "OpenVipDescribe1".Translate();
             user.Projects.Clear();
-            // Fires a second TokenChanged from the token captured before line 184 to null; because
-            // line 184 already raised the same change, subscribers receive it twice when a token
-            // was present, and once with both values null when none was.
-            user.weakEventManager.HandleEvent(user, new TokenChangedEventArgs(token, null), nameof(TokenChanged));
+            // Fires the single TokenChanged from the token captured at the start to null, and only
+            // when a token was stored.
+            if (token != null)
+            {
+                user.weakEventManager.HandleEvent(user, new TokenChangedEventArgs(token, null), nameof(TokenChanged));
+            }
         }
 
         /// <summary>
