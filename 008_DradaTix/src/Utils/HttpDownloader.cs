@@ -47,11 +47,12 @@ namespace DradaTix.Utils
             get => status;
             private set
             {
+                var oldStatus = this.status;
                 (Xamarin.Forms.Application.Current as App).Dispatcher.BeginInvokeOnMainThread(() =>
                 {
                     // Captures value and the previous status now, so handlers get the right old
                     // and new pair even though the dispatch runs later.
-                    weakEventManager.HandleEvent(this, new DownloadStatusChangedEventArgs(value, status), nameof(DownloadStatusChanged));
+                    weakEventManager.HandleEvent(this, new DownloadStatusChangedEventArgs(value, oldStatus), nameof(DownloadStatusChanged));
                 });
                 this.status = value;
             }
