@@ -139,8 +139,8 @@ namespace DradaTix.Utils
         /// </summary>
         public static bool HomeFeetNoRemind
         {
-            get => Preferences.Get(nameof(HomeFaceNoRemind), false);
-            set => Preferences.Set(nameof(HomeFaceNoRemind), value);
+            get => Preferences.Get(nameof(HomeFeetNoRemind), false);
+            set => Preferences.Set(nameof(HomeFeetNoRemind), value);
         }
 
         /// <summary>
@@ -268,8 +268,8 @@ namespace DradaTix.Utils
         /// </summary>
         public static bool FirstProgram
         {
-            get => Preferences.Get(nameof(FirstProject), true);
-            set => Preferences.Set(nameof(FirstProject), value);
+            get => Preferences.Get(nameof(FirstProgram), true);
+            set => Preferences.Set(nameof(FirstProgram), value);
         }
 
         /// <summary>
