@@ -163,10 +163,10 @@ namespace DradaTix.ViewModels
                 // selection stays 0.
                 int type = 0;
                 UInt64 num;
-                // Throws for text that is not an unsigned 64-bit number; the empty catch then
-                // swallows it, leaving the menu open with the waiting text.
+                // Throws for text that is not an unsigned 64-bit number; the catch below then
+                // shows an error message with the button.
                 num = System.Convert.ToUInt64( OrderID );
-                // Throws if no shop was picked, ending silently the same way.
+                // Throws if no shop was picked, ending the same way.
                 var aaa = SelectedText.ToString();
                 if ( aaa == "示例科技淘宝店" )
                     type = 1;
@@ -218,6 +218,10 @@ namespace DradaTix.ViewModels
                     MBbtn = "确认";
                 }
             } catch (Exception) {
+                MBText = "激活失败，请检查订单号和店铺后重试";
+                IsBtnVisible = true;
+                IsProgressVisible = false;
+                MBbtn = "确认";
             }
         }
     }
