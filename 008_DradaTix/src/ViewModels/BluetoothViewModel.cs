@@ -178,16 +178,23 @@ namespace DradaTix.ViewModels
         private async void TestExecute(object obj)
         {
             byte[] MessageBuffer=new byte[] { 0x38 };
-            if (ble.IsOn)
+            try
             {
-                if ((adapter.ConnectedDevices?.Count ?? 0) > 0)
+                if (ble.IsOn)
                 {
-                    // Uses the first connected device, the same one ConnectedDevice reports.
-                    IService service = await adapter.ConnectedDevices.ElementAt(0).GetServiceAsync(Guid.Parse(SERVICE_UUID));
-                    ICharacteristic characteristic = await service.GetCharacteristicAsync(Guid.Parse(CHARACTERISTIC_UUID));
+                    if ((adapter.ConnectedDevices?.Count ?? 0) > 0)
+                    {
+                        // Uses the first connected device, the same one ConnectedDevice reports.
+                        IService service = await adapter.ConnectedDevices.ElementAt(0).GetServiceAsync(Guid.Parse(SERVICE_UUID));
+                        ICharacteristic characteristic = await service.GetCharacteristicAsync(Guid.Parse(CHARACTERISTIC_UUID));
 
-                    await characteristic.WriteAsync(MessageBuffer);
+                        await characteristic.WriteAsync(MessageBuffer);
+                    }
                 }
+            }
+            catch (Exception er)
+            {
+                App.Logger.Error(er);
             }
         }
 
