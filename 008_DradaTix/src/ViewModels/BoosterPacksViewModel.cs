@@ -19,13 +19,14 @@ namespace DradaTix.ViewModels
         public BoosterPacksViewModel()
         {
             Title = "ModelExportPackage".Translate();
-            // Fire-and-forget; a network or parse failure in the async void method is not caught
-            // here.
+            // Fire-and-forget; a network or parse failure is caught inside the async void method.
             GetExportNumPack();
         }
 
         private async void GetExportNumPack()
         {
+            try
+            {
             var response = await Http.GetAsync(Api.ExportNums.GetExportPack(),null);
             var result = JObject.Parse(response);
             // Each item needs endTime, exportNum, modelType and source; a missing source throws at
@@ -95,6 +96,11 @@ namespace DradaTix.ViewModels
                     it.ImgLeft = "PackExperience";
                 }
                 BoosterPackList.Add(it);
+            }
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(ex);
             }
         }
 
