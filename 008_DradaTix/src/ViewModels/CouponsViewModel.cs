@@ -131,6 +131,10 @@ namespace DradaTix.ViewModels
                         {
                             UpdateCoupons(coupons.Coupons_WareHouse_Id);
                         }
+                        else
+                        {
+                            Coupons_list.Add(coupons);
+                        }
                     }
                     else
                     {
