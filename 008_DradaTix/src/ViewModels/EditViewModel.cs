@@ -880,36 +880,50 @@ namespace DradaTix.ViewModels
         /// </summary>
         private async void WXPYQExecuteAsync(object obj)
         {
-            DependencyService.Get<IWeChat>().GetIWXAPI();
-            var WX = DependencyService.Get<IWeChat>();
-            WXShareModel model = new WXShareModel(ShareCategory.ShareModel, 1)
+            try
             {
-                ModelId = Fpid,
-                ModelName = ProjectName,
-                modelUrl = HttpUtility.UrlEncode(await GetModelUrl(), System.Text.Encoding.UTF8),
-                ModelAuthor = User.Instance.NickName,
-                ModelImage = ModelCover,
-            };
+                DependencyService.Get<IWeChat>().GetIWXAPI();
+                var WX = DependencyService.Get<IWeChat>();
+                WXShareModel model = new WXShareModel(ShareCategory.ShareModel, 1)
+                {
+                    ModelId = Fpid,
+                    ModelName = ProjectName,
+                    modelUrl = HttpUtility.UrlEncode(await GetModelUrl(), System.Text.Encoding.UTF8),
+                    ModelAuthor = User.Instance.NickName,
+                    ModelImage = ModelCover,
+                };
 
-            WX.WXShare(model);
+                WX.WXShare(model);
+            }
+            catch (Exception e)
+            {
+                Logger.Error(e.Message);
+            }
             PopupTools.ClosePopuo();
         
         }
 
         private async void WXFriendsExecute(object obj)
         {
-            DependencyService.Get<IWeChat>().GetIWXAPI();
-            var WX = DependencyService.Get<IWeChat>();
-            
-            var model = new WXShareModel(ShareCategory.ShareModel)
+            try
             {
-                ModelId = Fpid,
-                ModelName = ProjectName,
-                modelUrl = HttpUtility.UrlEncode(await GetModelUrl(), System.Text.Encoding.UTF8),
-                ModelAuthor = User.Instance.NickName,
-                ModelImage = ModelCover,
-            };
-            WX.WXShare(model);
+                DependencyService.Get<IWeChat>().GetIWXAPI();
+                var WX = DependencyService.Get<IWeChat>();
+                
+                var model = new WXShareModel(ShareCategory.ShareModel)
+                {
+                    ModelId = Fpid,
+                    ModelName = ProjectName,
+                    modelUrl = HttpUtility.UrlEncode(await GetModelUrl(), System.Text.Encoding.UTF8),
+                    ModelAuthor = User.Instance.NickName,
+                    ModelImage = ModelCover,
+                };
+                WX.WXShare(model);
+            }
+            catch (Exception e)
+            {
+                Logger.Error(e.Message);
+            }
             PopupTools.ClosePopuo();
         }
 
