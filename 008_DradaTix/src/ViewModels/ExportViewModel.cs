@@ -318,8 +318,11 @@ namespace DradaTix.ViewModels
             IsMenuVisible = true;
             isDownload = Strings["HomeDowning"];
             // FileMode.Create truncates any existing file at this path.
-            System.IO.Stream fs = new System.IO.FileStream(filePath, System.IO.FileMode.Create);
+            System.IO.Stream fs = new System.IO.FileStream(filePath + ".part", System.IO.FileMode.Create);
             bool result = await downloader.DownloadAsync(new Uri(url), fs, token, objid);
+            fs.Dispose();
+            if (result && !System.IO.File.Exists(filePath))
+                System.IO.File.Move(filePath + ".part", filePath);
             // The menu and text resets run only after DownloadAsync returns. An exception thrown
             // by the download skips them.
             downloader.Dispose();
@@ -356,8 +359,11 @@ namespace DradaTix.ViewModels
             }
             isDownload = Strings["HomeDowning"];
 
-            System.IO.Stream fs = new System.IO.FileStream(filePath, System.IO.FileMode.Create);
+            System.IO.Stream fs = new System.IO.FileStream(filePath + ".part", System.IO.FileMode.Create);
             bool result = await downloader.DownloadAsync(new Uri(url), fs, token, objid);
+            fs.Dispose();
+            if (result && !System.IO.File.Exists(filePath))
+                System.IO.File.Move(filePath + ".part", filePath);
             downloader.Dispose();
             isDownload = "";
 
