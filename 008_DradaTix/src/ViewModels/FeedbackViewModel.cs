@@ -113,16 +113,23 @@ namespace DradaTix.ViewModels
             // Declared outside the try so the finally block can dispose the log stream even when
             // the post throws.
             Stream stream = null;
-            if (UploadLogs)
-            {
-                stream = GetLogStream();
-                data.Add(new StreamContent(stream), "fb_logfile", "log.zip");
-            }
             try
             {
+                if (UploadLogs)
+                {
+                    stream = GetLogStream();
+                    data.Add(new StreamContent(stream), "fb_logfile", "log.zip");
+                }
                 var popup = ActivityIndicatorPopup.Show(false);
-                var result = await Http.PostAsync(url, data);
-                popup.Dismiss();
+                string result;
+                try
+                {
+                    result = await Http.PostAsync(url, data);
+                }
+                finally
+                {
+                    popup.Dismiss();
+                }
                 // Only a "200" code shows success and leaves the page; any other code returns
                 // silently with the button re-enabled.
                 var code = JObject.Parse(result).Value<string>("code");
@@ -163,7 +170,7 @@ namespace DradaTix.ViewModels
             {
                 // Entry time is the moment of zipping, not the file's own timestamp.
                 zipStream.PutNextEntry(new ZipEntry(Path.GetFileName(file)) {DateTime = DateTime.Now});
-                var logStream = new FileStream(file, FileMode.Open);
+                var logStream = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 logStream.CopyTo(zipStream);
                 logStream.Dispose();
                 zipStream.CloseEntry();
