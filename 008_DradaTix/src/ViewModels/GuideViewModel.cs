@@ -35,6 +35,9 @@ namespace DradaTix.ViewModels
         /// </summary>
         private void NextExecute(object obj)
         {
+            if (_leftGuide)
+                return;
+            _leftGuide = true;
 
             if (String.IsNullOrWhiteSpace(User.Instance.Token))
                 App.Current.ChangeMainPage(new NavigationPage(new LoginPage()));
@@ -115,8 +118,8 @@ namespace DradaTix.ViewModels
                                     second -= 1;
                                 }
                             });
-                        // Runs after the countdown even if the user already tapped a button, so
-                        // the next page can be set twice.
+                        // Runs after the countdown; does nothing if the user already tapped a
+                        // button and left the guide.
                         NextExecute(null);
                     });
                 }
@@ -153,6 +156,8 @@ namespace DradaTix.ViewModels
         }
 
         private bool isSwipe = true;
+
+        private bool _leftGuide;
     }
 
     public class Guide
