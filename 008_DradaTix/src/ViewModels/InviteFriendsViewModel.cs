@@ -180,21 +180,28 @@ namespace DradaTix.ViewModels
         /// </summary>
         private async void FindAllInvitationUser()
         {
-            var result = await Http.GetAsync(AccountSecurity.FindAllInvitationUser());
-            if (result != null)
+            try
             {
-                var Jo = JObject.Parse(result);
-                // Assumes obj is an array; if the request fails, the list stays empty.
-                foreach (JToken item in (JArray)Jo["obj"])
+                var result = await Http.GetAsync(AccountSecurity.FindAllInvitationUser());
+                if (result != null)
                 {
-                    Invite invite = new Invite();
-                    invite.Icon = item.Value<string>("headimgurl");
-                    invite.NickName = item.Value<string>("userNickname");
-                    invite.Describe = item.Value<string>("describe");
-                    InviteFriendList.Add(invite);
+                    var Jo = JObject.Parse(result);
+                    // Assumes obj is an array; if the request fails, the list stays empty.
+                    foreach (JToken item in (JArray)Jo["obj"])
+                    {
+                        Invite invite = new Invite();
+                        invite.Icon = item.Value<string>("headimgurl");
+                        invite.NickName = item.Value<string>("userNickname");
+                        invite.Describe = item.Value<string>("describe");
+                        InviteFriendList.Add(invite);
 
-                    InviteNum++;
+                        InviteNum++;
+                    }
                 }
+            }
+            catch (Exception ex)
+            {
+                App.Logger.Error(ex);
             }
         }
         private async void CopyExecute(object obj)
