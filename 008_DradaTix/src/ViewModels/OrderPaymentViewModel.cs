@@ -285,8 +285,8 @@ namespace DradaTix.ViewModels
 
         private void Tips1_ClickedExecute(object obj)
         {
-            // The Tips handlers only set their own flag and never clear the others, so several
-            // tiers can be checked at once.
+            // Each Tips handler sets only its own flag; the popup's CheckedChanged handler of the
+            // box that ticks then clears the others, so only one tier is checked at once.
             Check1 = true;
         }
 
