@@ -226,7 +226,7 @@ namespace DradaTix.ViewModels
             // it.
             if (pageIndex == 1)
             {
-                IsNotOrder = true;
+                IsNotOrder = (list?.Count() ?? 0) == 0;
                 Orders.Clear();
             }
             // 添加订单
