@@ -438,7 +438,7 @@ namespace DradaTix.Tests
         {
             using var s = new Session();
             SignIn(s);
-            Photos(s, 100);
+            Photos(s, 150);
             NewProject(s, Name("Many"));
             s.Tap("[tap] Upload local files");
             s.Tap("[tap] Photo modelling");

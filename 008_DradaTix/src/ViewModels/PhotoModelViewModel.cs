@@ -28,10 +28,10 @@ namespace DradaTix.ViewModels
     public class PhotoModelViewModel : BaseViewModel
     {
         /// <summary>
-        /// Upper bound passed to the picker; the 100-picture limit in UplodFeedExecute is the
-        /// stricter one.
+        /// Upper bound passed to the picker, the same 100-picture limit that UplodFeedExecute
+        /// checks.
         /// </summary>
-        private const int imageCount = 200;
+        private const int imageCount = 100;
         #region Properties
         private string _fpMD5;
         public string fpMD5 { get => _fpMD5; set
@@ -255,7 +255,7 @@ namespace DradaTix.ViewModels
                 if (await Permission.CheckAndRequestLocationPermission<Permissions.StorageWrite>("需要访问您完整的文件管理权限用来上传您的数据，若是文件管理权限不完整可能导致无法访问到您需要上传的照片或者是视频；完整的文件管理权限可能包括音频、照片、视频权限读取") != PermissionStatus.Granted)
                     return;
                 // Remaining picker slots; for example with 31 items (30 pictures) the picker
-                // allows 200 - 31 + 1 = 170.
+                // allows 100 - 31 + 1 = 70.
                 var res = await DependencyService.Get<IPhotoPickerService>().GetImageStreamAsync(imageCount- PhotoModels.Count + 1);
                 // Null is read as the selection going over the remaining allowance.
                 if (res == null)
@@ -375,6 +375,7 @@ namespace DradaTix.ViewModels
             Stream stream1 = GetLogStream();
 
             content.Add(new StreamContent(stream1), "LogFile", $"log.zip");
+            content.Dispose();
 
             var ac = ActivityIndicatorPopup.Show(false);
                 var pro = User.Instance.Projects.FirstOrDefault(d => d.FpMD5 == this.fpMD5);
