@@ -84,11 +84,11 @@ namespace DradaTix.Tests
             s.Tap("[button] UplodFeed");
             s.Tap("[button] UplodFeed");
             s.Type("[editor] (Your comments)", "导出的模型没有纹理");
-            s.Type("[editor] (问题的后续", "me@example.com");
+            s.Type("[editor] (问题的后续", "li.me@mail.example.com.cn");
             s.Tap("[button] Submit");
             s.WaitFor("[toast] 反馈成功");
             var f = Assert.Single(FeedbacksOf(phone));
-            Assert.Equal(("导出的模型没有纹理", "me@example.com", 2), (f.Content, f.Email, f.Images.Count));
+            Assert.Equal(("导出的模型没有纹理", "li.me@mail.example.com.cn", 2), (f.Content, f.Email, f.Images.Count));
             using var logs = new ZipArchive(new MemoryStream(f.LogFile));
             Assert.Contains(logs.Entries, e => Regex.IsMatch(e.Name, @"^\d{8}\.log$") && new StreamReader(e.Open()).ReadToEnd().Contains("登录成功"));
         }

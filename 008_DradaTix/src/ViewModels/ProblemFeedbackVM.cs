@@ -209,7 +209,7 @@ namespace DradaTix.ViewModels
             IsBusy = true;
 
             // 检查文本内容
-            if (!string.IsNullOrWhiteSpace(Email) && !new Regex(@"^[\w-]+@[\w-]+\.(com|net|org|edu|mil|tv|biz|info)$").IsMatch(Email))
+            if (!string.IsNullOrWhiteSpace(Email) && !new Regex(@"^\w+([-+.]\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$").IsMatch(Email))
             {
                 _toast.Show("邮箱格式错误！", true);
                 IsBusy = false;
@@ -244,6 +244,7 @@ namespace DradaTix.ViewModels
             {
                 // Every image uses the same part name and file name, so the receiver sees them as
                 // a list under "Images".
+                Feeds[i].Stream.Seek(0, SeekOrigin.Begin);
                 content.Add(new StreamContent(Feeds[i].Stream), "Images", "i.jpg");
             }
 
