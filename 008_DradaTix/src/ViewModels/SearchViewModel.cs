@@ -138,12 +138,21 @@ namespace DradaTix.ViewModels
                 byte[] postData = Encoding.UTF8.GetBytes(postStr);
                 int dataLength = postData.Length;
                 httpReq.ContentLength = dataLength;
-                Stream myStream = httpReq.GetRequestStream();
-                myStream.Write(postData, 0, dataLength);
-                myStream.Close();
-                //获取返回的结果
-                string result = new StreamReader(httpReq.GetResponse().GetResponseStream(), Encoding.GetEncoding("utf-8"))
-                    .ReadToEnd();
+                string result;
+                try
+                {
+                    Stream myStream = await httpReq.GetRequestStreamAsync();
+                    await myStream.WriteAsync(postData, 0, dataLength);
+                    myStream.Close();
+                    //获取返回的结果
+                    result = await new StreamReader((await httpReq.GetResponseAsync()).GetResponseStream(), Encoding.GetEncoding("utf-8"))
+                        .ReadToEndAsync();
+                }
+                catch (Exception e) when (e is WebException || e is IOException)
+                {
+                    DependencyService.Get<IToast>().Show("HomeMsgDel4".Translate());
+                    return;
+                }
                 var jObject = JObject.Parse(result);
                 // The server reports success through the "code" field of the JSON body; only the
                 // string "200" counts as success.
@@ -154,6 +163,7 @@ namespace DradaTix.ViewModels
                     // Local cleanup happens only after the server confirms, so a failed request
                     // leaves the project, its upload record and its files in place.
                     User.Instance.Projects.Remove(project);
+                    Projects.Remove(project);
                     DependencyService.Get<IToast>().Show("HomeMsgDel3".Translate());
                     DatabaseContext.DeleteUpload(project.FpMD5);
                     // A running upload for the deleted project is cancelled so it does not keep
