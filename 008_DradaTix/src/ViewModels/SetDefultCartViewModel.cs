@@ -55,8 +55,8 @@ namespace DradaTix.ViewModels
         }
 
         /// <summary>
-        /// Exactly one entry is expected to have Flag set. The switch needs another entry that is
-        /// currently flagged; tapping the entry that is already selected finds none and changes
+        /// At most one entry is expected to have Flag set. The switch clears the other flagged entry
+        /// if there is one; tapping the entry that is already selected changes
         /// nothing.
         /// </summary>
         private void SetDefaultExcute(object obj)
@@ -66,10 +66,11 @@ namespace DradaTix.ViewModels
             // parameter reaches the lambda only when the list has entries, and then throws a
             // NullReferenceException.
             DefaultCardModel tempModel = DefaultCartWays.Where(x => x.ID != defaultCardModel.ID && x.Flag == true).FirstOrDefault();
-            if (defaultCardModel == null || tempModel == null)
+            if (defaultCardModel == null || defaultCardModel.Flag)
                 return;
 
-            tempModel.Flag = false;
+            if (tempModel != null)
+                tempModel.Flag = false;
             defaultCardModel.Flag = true;
             PreferenceManager.DefaultCard = defaultCardModel.ID;
 
