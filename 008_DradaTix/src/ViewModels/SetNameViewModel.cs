@@ -68,9 +68,10 @@ namespace DradaTix.ViewModels
 
         private async void SetNameExecute(object obj)
         {
-            // The popup is dismissed at the end on every path except an exception, which would
-            // leave it open.
+            // The popup is dismissed at the end on every path, including an exception.
             var popup = ActivityIndicatorPopup.Show(false);
+            try
+            {
             if (string.IsNullOrWhiteSpace(UserName))
             {
                 Xamarin.Forms.DependencyService.Get<IToast>().Show(Strings["NoEntered"]);
@@ -98,7 +99,11 @@ namespace DradaTix.ViewModels
                 await Http.UpdateUserInfo();
                 Xamarin.Forms.Application.Current.MainPage.Navigation.PopAsync();
             }
-            popup.Dismiss();
+            }
+            finally
+            {
+                popup.Dismiss();
+            }
         }
 
         private void DeleteExecute(object obj)
