@@ -841,8 +841,9 @@ namespace DradaTix.ViewModels
         private void TasksExecute(object obj)
         {
             Application.Current.MainPage.Navigation.PushAsync(new TaskPage());
-            // Switching to the gray glyph here also relies on the font; if FontStyles was cleared
-            // for a count, it stays cleared until the view model is rebuilt.
+            // Switching to the gray glyph here also relies on the font, so the icon font is set
+            // again in case FontStyles was cleared for a count.
+            FontStyles = "MaterialIcons";
             TasksText = "\uE5E1";
             TasksColor = "Gray";
             // The count is reset and the seen flag is persisted, so the next constructor takes the
