@@ -106,6 +106,7 @@ namespace DradaTix.ViewModels
 
       Video      = null;
       IsSelected = false;
+      (Submit as Command)?.ChangeCanExecute();
     }
 
     private async void SelectVideoExecute(object obj)
@@ -174,9 +175,9 @@ namespace DradaTix.ViewModels
             // Tick-based name keeps concurrent thumbnails from colliding in the cache folder.
             var tmpFile21 = Path.Combine(App.CachePath, $"{DateTime.Now.Ticks}.jpg");
             DependencyService.Get<ITranscoder>().GetThumbnail(mediaFile.Path, tmpFile21, 1000_000, 150);
-            Video.Cover = ImageSource.FromFile(tmpFile21);
-            // The temp file is deleted right after creating the source, so display depends on the
-            // image being read before deletion.
+            var coverBytes = File.ReadAllBytes(tmpFile21);
+            Video.Cover = ImageSource.FromStream(() => new MemoryStream(coverBytes));
+            // The temp file is deleted right after its bytes are read into memory for the source.
             File.Delete(tmpFile21);
           }
           else
@@ -196,6 +197,7 @@ namespace DradaTix.ViewModels
       finally
       {
         popup.Dismiss();
+        (Submit as Command)?.ChangeCanExecute();
       }
     }
 
@@ -235,7 +237,12 @@ namespace DradaTix.ViewModels
           DependencyService.Get<IToast>().Show("上传过程中数据较大，请注意流量消耗", true);
         }
       }
-
+      catch (Exception ex)
+      {
+        App.Logger.Error(ex);
+        _toast.Show("无法添加上传任务", true);
+        return;
+      }
       finally
       {
         popup.Dismiss();
