@@ -253,8 +253,8 @@ namespace StandInServer
                 {
                     return Java(400, "提现金额不正确");
                 }
-                // 100 points make one yuan.
-                if (u.Integral < (float)amount * 100)
+                // One point makes one yuan, as the withdraw page tells the user.
+                if (u.Integral < (float)amount)
                 {
                     return Java(400, "积分不足，无法提现");
                 }
@@ -262,7 +262,7 @@ namespace StandInServer
                 {
                     return Java(114, "验证码错误");
                 }
-                u.Integral -= (float)amount * 100;
+                u.Integral -= (float)amount;
                 S.Print($"[withdraw] user {u.Id} {amount} yuan to Alipay {name} (the transfer is not rebuilt)");
                 return Java(200, "提现成功");
             });

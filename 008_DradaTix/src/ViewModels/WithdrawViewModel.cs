@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Net.Http;
 using System.Windows.Input;
 using Newtonsoft.Json;
@@ -196,8 +197,8 @@ namespace DradaTix.ViewModels
             
             content.Add(new StringContent(Http.RSAEncrypt(AliAuthCode)), "alipay_id");        //alipay_id 支付宝账号
             content.Add(new StringContent(Http.RSAEncrypt(RealName)), "alipay_name");          //alipay_name    支付宝姓名
-            // The amount sent is the fixed string 0.1, not WithdrawMoney.
-            content.Add(new StringContent(Http.RSAEncrypt("0.1")), "money");                   // money 提现金额
+            // The amount sent is the computed WithdrawMoney.
+            content.Add(new StringContent(Http.RSAEncrypt(WithdrawMoney.ToString(CultureInfo.InvariantCulture))), "money");                   // money 提现金额
             // Only the SMS code goes unencrypted; the other fields pass through RSA encryption.
             content.Add(new StringContent(VerificationCode), "phoneCode");              // phoneCode 验证码
 
