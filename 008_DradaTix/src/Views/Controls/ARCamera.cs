@@ -29,11 +29,17 @@ namespace DradaTix.Views.Controls
                 return null;
             }
             captureCompletionSource = new TaskCompletionSource<byte[]>();
-            renderer.Capture();
-            var result = await captureCompletionSource.Task;
-            // Cleared after completion so the next capture can start.
-            captureCompletionSource = null;
-            return result;
+            try
+            {
+                renderer.Capture();
+                var result = await captureCompletionSource.Task;
+                return result;
+            }
+            finally
+            {
+                // Cleared after completion so the next capture can start.
+                captureCompletionSource = null;
+            }
         }
 
         public IList<Vector3> GetCameraPosions()
