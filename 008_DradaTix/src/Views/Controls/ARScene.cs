@@ -330,15 +330,18 @@ namespace DradaTix.Views.Controls
         {
             if (!disposedValue)
             {
-                augmentedReality.TryDispose();
-
-                GL.UseProgram(backgroundProgramHandle);
-                for (int i = 0; i < texture_handles.Length; i++)
+                if (disposing)
                 {
-                    GL.DeleteTexture(texture_handles[i]);
+                    augmentedReality?.TryDispose();
+
+                    GL.UseProgram(backgroundProgramHandle);
+                    for (int i = 0; i < texture_handles.Length; i++)
+                    {
+                        GL.DeleteTexture(texture_handles[i]);
+                    }
+                    GL.DeleteProgram(backgroundProgramHandle);
+                    GL.DeleteProgram(pointCloudProgramHandle);
                 }
-                GL.DeleteProgram(backgroundProgramHandle);
-                GL.DeleteProgram(pointCloudProgramHandle);
 
                 disposedValue = true;
             }
