@@ -589,7 +589,12 @@ namespace DradaTix.Views.Controls {
         /// This returns before the file is loaded; FileOpened signals completion.
         /// </summary>
         public async void OpenBymFileAsync(string filePath) {
-            await Task.Run(() => OpenBymFile(filePath));
+            try {
+                await Task.Run(() => OpenBymFile(filePath));
+            }
+            catch (Exception e) {
+                DependencyService.Get<IToast>().Show(e.Message, true);
+            }
         }
 
         private void OpenBymFile(string filePath) {
@@ -931,7 +936,8 @@ namespace DradaTix.Views.Controls {
                     TryInitAR();
                 else
                     PauseAR();
-                arMode = value;
+                if (!value)
+                    arMode = value;
                 OnPropertyChanged(nameof(WorldMatrix));
                 OnPropertyChanged(nameof(ViewMatrix));
                 OnPropertyChanged(nameof(ProjectionMatrix));
@@ -944,6 +950,7 @@ namespace DradaTix.Views.Controls {
             // shown.
             var status = await Utils.Permission.CheckAndRequestLocationPermission<Permissions.Camera>("UseAR".Translate());
             if (status == PermissionStatus.Granted) {
+                if (arScene == null) return;
                 try {
                     arScene.Init((int)Width, (int)Height);
                 }
@@ -953,6 +960,7 @@ namespace DradaTix.Views.Controls {
                 }
                 ResumeAR();
                 arMode = true;
+                OnPropertyChanged(nameof(ARMode));
             }
             else
                 DependencyService.Get<IToast>().Show("LackOfPermissionAugmented".Translate(), true);
@@ -1082,8 +1090,9 @@ namespace DradaTix.Views.Controls {
             mMVPMatrixHandle = GL.GetUniformLocation(mProgramHandle, "uMVPMatrix");
             GL.UniformMatrix4(mMVPMatrixHandle, 1, false, matrix);
 
-            for (int i = 0; i < Model.Groups.Count; i++) {
-                DrawMesh(meshes[i], texture_handles[i]);
+            var glMeshes = meshes;
+            for (int i = 0; i < glMeshes.Count; i++) {
+                DrawMesh(glMeshes[i], texture_handles[i]);
             }
             // Registered extras such as the line set are drawn after the model in the same frame.
             AfterDrawModel?.Invoke(this, EventArgs.Empty);
@@ -1143,8 +1152,9 @@ namespace DradaTix.Views.Controls {
             mMVPMatrixHandle = GL.GetUniformLocation(mProgramHandle, "uMVPMatrix");
             GL.UniformMatrix4(mMVPMatrixHandle, 1, false, matrix);
 
-            for (int i = 0; i < Model.Groups.Count; i++) {
-                DrawMesh(meshes[i], texture_handles[i]);
+            var glMeshes = meshes;
+            for (int i = 0; i < glMeshes.Count; i++) {
+                DrawMesh(glMeshes[i], texture_handles[i]);
             }
 
             // The density cancels out, so this equals Width/Height.
