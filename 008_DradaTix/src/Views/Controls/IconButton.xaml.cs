@@ -185,17 +185,23 @@ namespace DradaTix.Views.Controls
 
             // This recolours at once because the new command's CanExecute may differ from the old
             // one.
-            iconButton.UpdateColor();
+            if (iconButton.Content is Label)
+            {
+                iconButton.UpdateColor();
+            }
         }
 
         private void Command_CanExecuteChanged(object sender, EventArgs e)
         {
-            this.UpdateColor();
+            if (Content is Label)
+            {
+                this.UpdateColor();
+            }
         }
 
         /// <summary>
-        /// Disabled wins over Highlight. This assumes the content is a Label, since callers check
-        /// for a Label before calling it, but a command change or CanExecuteChanged does not.
+        /// Disabled wins over Highlight. This assumes the content is a Label, since every caller
+        /// checks for a Label before calling it.
         /// </summary>
         private void UpdateColor()
         {
