@@ -38,6 +38,10 @@ namespace DradaTix.Views.Help
             // Not awaited: the constructor returns while the requests run, and the pickers fill in
             // later.
             LoadCities();
+        }
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
             // Return to the previous page once the Alipay payment has been flagged.
             MessagingCenter.Subscribe<object>(this, "MyNotification", (sender) =>
             {
@@ -51,6 +55,11 @@ namespace DradaTix.Views.Help
                     });
                 }
             });
+        }
+        protected override void OnDisappearing()
+        {
+            MessagingCenter.Unsubscribe<object>(this, "MyNotification");
+            base.OnDisappearing();
         }
         /// <summary>
         /// Loads the print products first and the region list second. A failure in either is only
@@ -135,10 +144,8 @@ namespace DradaTix.Views.Help
                 DependencyService.Get<IToast>().Show("城区不能为空");
                 return;
             }
-            // Both conditions must hold to block submission, so a number failing the pattern still
-            // passes while errorLabel is empty, which is the case until the field has lost focus
-            // once.
-            if (!Regex.IsMatch(mobile.Text, "^1\\d{10}$") && errorLabel.Text != string.Empty)
+            // A number failing the pattern blocks submission whatever errorLabel currently shows.
+            if (!Regex.IsMatch(mobile.Text, "^1\\d{10}$"))
             {
                 DependencyService.Get<IToast>().Show("手机号码格式错误");
                 return;
@@ -156,7 +163,7 @@ namespace DradaTix.Views.Help
             if (!String.IsNullOrEmpty(OrderId))
             {
                 // The flag is reset before the popup opens so a payment flagged earlier cannot
-                // close this page through the subscription in the constructor.
+                // close this page through the subscription made in OnAppearing.
                 User.Instance.AliPayTorF = false;
                 // int.Parse throws if the returned order id is not numeric, and async void leaves
                 // that exception unobserved by any caller.
