@@ -46,13 +46,15 @@ namespace DradaTix.Views.Help
                 {new StringContent("1"),"type"},
             };
             var response = await Http.PostAsync(Api.HelpCenter.Search(),content);
-            if (string.IsNullOrEmpty(response))
+            if (!(HelpData(response) is JArray data))
+            {
+                await PopupNavigation.Instance.PopAsync();
                 return;
-            JObject json = JObject.Parse(response);
+            }
             List<DradaTix.ViewModels.Help> items = new List<DradaTix.ViewModels.Help>();
             // Only the help_question and help_answer fields of each "data" entry are read, and a
             // field that is absent becomes null.
-            foreach (var item in json.Value<JArray>("data"))
+            foreach (var item in data)
             {
                 items.Add(new DradaTix.ViewModels.Help
                 {
@@ -186,16 +188,15 @@ namespace DradaTix.Views.Help
                 {new StringContent("2"),"type"},
             };
             var response = await Http.PostAsync(Api.HelpCenter.Search(), content);
-            if (string.IsNullOrEmpty(response))
+            if (!(HelpData(response) is JArray data))
             {
                 // The busy popup pushed above must be closed on this early return too, or it would
                 // stay on screen with no results.
                 await PopupNavigation.Instance.PopAsync();
                 return;
             }
-            JObject json = JObject.Parse(response);
             List<DradaTix.ViewModels.Help> items = new List<DradaTix.ViewModels.Help>();
-            foreach (var item in json.Value<JArray>("data"))
+            foreach (var item in data)
             {
                 items.Add(new DradaTix.ViewModels.Help
                 {
@@ -206,6 +207,24 @@ namespace DradaTix.Views.Help
             // Each search adds exactly one group, which replaces the group cleared at the start.
             Helps.Add(new HelpGroup(Category, new List<DradaTix.ViewModels.Help>(items)));
             await PopupNavigation.Instance.PopAsync();
+        }
+
+        /// <summary>
+        /// The reply's "data" array; null for an empty reply, one that is not JSON, or one without
+        /// the array, such as an error reply.
+        /// </summary>
+        private static JArray HelpData(string response)
+        {
+            if (string.IsNullOrEmpty(response))
+                return null;
+            try
+            {
+                return JObject.Parse(response)["data"] as JArray;
+            }
+            catch (Newtonsoft.Json.JsonReaderException)
+            {
+                return null;
+            }
         }
 
         /// <summary>
