@@ -147,14 +147,30 @@ namespace DradaTix.Views.Help
                 return;
             }
 
-            var jToken = JObject.Parse(result);
+            JObject jToken;
+            try
+            {
+                jToken = JObject.Parse(result);
+            }
+            catch (Newtonsoft.Json.JsonReaderException)
+            {
+                await PopupNavigation.Instance.PopAsync(true);
+                return;
+            }
+
+            // A response without a "data" array is handled like an empty response.
+            if (!(jToken["data"] is JArray data))
+            {
+                await PopupNavigation.Instance.PopAsync(true);
+                return;
+            }
 
             var category = string.Empty;
             var helpList = new List<Help>();
             // Items are grouped only while consecutive items share a category. A category that
             // appears again later starts a second group with the same name. If the category is
             // null or empty, each such item starts its own group.
-            foreach (var helpJote in jToken.Value<JArray>("data"))
+            foreach (var helpJote in data)
             {
                 if (string.IsNullOrEmpty(category) || !category.Equals(helpJote.Value<string>("help_category")))
                 {
