@@ -22,10 +22,10 @@ namespace DradaTix.Views.Popups
             PopupTools.ClosePopuo(true);
             if (DeviceInfo.Platform == DevicePlatform.Android)
             {
-                // SetResult throws if the task already completed, so a second tap on Android after
-                // the first would raise an exception; only the Android caller waits on this
+                // TrySetResult does nothing if the task already completed, so a second tap on Android
+                // after the first is ignored; only the Android caller waits on this
                 // result.
-                popup.tcs.SetResult(true);
+                popup.tcs.TrySetResult(true);
             }
         }
     }
