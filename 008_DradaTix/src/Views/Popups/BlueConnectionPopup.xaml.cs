@@ -423,7 +423,11 @@ namespace DradaTix.Views.Popups
                      // Tries to reconnect straight to the device id saved by the last successful
                      // manual connect, without scanning. ConnectParameters(true, false) asks for
                      // auto-connect and does not force BLE transport.
-                     await adapter.ConnectToKnownDeviceAsync(new Guid(PreferenceManager.Guid), new ConnectParameters(true, false));
+                     try
+                     {
+                         await adapter.ConnectToKnownDeviceAsync(new Guid(PreferenceManager.Guid), new ConnectParameters(true, false));
+                     }
+                     catch { }
                         // The connect call can return without a connection, so success is checked
                         // through the adapter's connected list rather than assumed.
                         if (ConnectedDevice != null)
