@@ -235,24 +235,34 @@ namespace DradaTix.Views.Popups
             // Nothing is sent unless the user confirms; answering No leaves the popup open.
             if (await Application.Current.MainPage.DisplayAlert("HomeMsgDel1".Translate(), "HomeMsgDel2".Translate(), "Yes", "No"))
             {
-                HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(Api.FileFp.DeleteProject());
-                httpWebRequest.ContentType = "application/json;charset=utf8";
-                httpWebRequest.Method = "POST";
-                httpWebRequest.Headers.Add("requestType-Content", DeviceInfo.Platform.ToString());
-                httpWebRequest.Headers.Add("token", User.Instance.Token);
-                var body = "{ \"fpId\":\"" + project.FpMD5 + "\"}";
-                byte[] data = Encoding.UTF8.GetBytes(body);
-                int length = data.Length;
-                httpWebRequest.ContentLength = length;
-                Stream outputStream = httpWebRequest.GetRequestStream();
-                outputStream.Write(data, 0, length);
-                outputStream.Close();
-                // The request and response here are synchronous calls inside the async handler, so
-                // the UI thread waits for the server.
-                HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-                StreamReader sr = new StreamReader(httpWebResponse.GetResponseStream(), Encoding.GetEncoding("utf-8"));
-                var json = sr.ReadToEnd();
-                var jsonResult = (JObject.Parse(json))["code"].Value<string>();
+                string jsonResult;
+                try
+                {
+                    HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(Api.FileFp.DeleteProject());
+                    httpWebRequest.ContentType = "application/json;charset=utf8";
+                    httpWebRequest.Method = "POST";
+                    httpWebRequest.Headers.Add("requestType-Content", DeviceInfo.Platform.ToString());
+                    httpWebRequest.Headers.Add("token", User.Instance.Token);
+                    var body = "{ \"fpId\":\"" + project.FpMD5 + "\"}";
+                    byte[] data = Encoding.UTF8.GetBytes(body);
+                    int length = data.Length;
+                    httpWebRequest.ContentLength = length;
+                    Stream outputStream = httpWebRequest.GetRequestStream();
+                    outputStream.Write(data, 0, length);
+                    outputStream.Close();
+                    // The request and response here are synchronous calls inside the async handler, so
+                    // the UI thread waits for the server.
+                    HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
+                    StreamReader sr = new StreamReader(httpWebResponse.GetResponseStream(), Encoding.GetEncoding("utf-8"));
+                    var json = sr.ReadToEnd();
+                    jsonResult = (JObject.Parse(json))["code"].Value<string>();
+                }
+                catch (Exception e)
+                {
+                    App.Logger.Error(e, "DeleteProjectError");
+                    DependencyService.Get<DependencyServices.IToast>().Show("HomeMsgDel4".Translate());
+                    return;
+                }
                 if (jsonResult == "200")
                 {
                     // Local state is cleared only after the server reports code 200; on any other
