@@ -371,11 +371,16 @@ namespace DradaTix.Views.Popups
             using Stream st = new FileStream(filePath, FileMode.Create);
 
 
-            var success = await httpDownloader.DownloadFormatByAliyunOSSAsync(new Uri(url), st, cancellationToken);
-
-            // The spinner is hidden only when the download returns; an exception leaves
-            // IsMenuVisible true.
-            IsMenuVisible = false;
+            bool success;
+            try
+            {
+                success = await httpDownloader.DownloadFormatByAliyunOSSAsync(new Uri(url), st, cancellationToken);
+            }
+            finally
+            {
+                // The spinner is hidden whether the download returns or throws.
+                IsMenuVisible = false;
+            }
             if (success)
             {
                 Xamarin.Forms.DependencyService.Get<IToast>().Show(I18N.Tr("HomeMsg1"), true);
