@@ -95,7 +95,7 @@ namespace DradaTix.Views.Popups
 
             void CancelExecute(object obj)
             {
-                popup.tcs.SetResult(false);
+                if (!popup.tcs.TrySetResult(false)) return;
                 PopupTools.ClosePopuo();
             }
             async void GoExecute(object obj)
@@ -108,14 +108,14 @@ namespace DradaTix.Views.Popups
                     
                     await Http.GetAsync(Api.Cloud.UpdateUserIsFocusWxPublic());
                     // The result is set only after the cloud update request has finished.
-                    popup.tcs.SetResult(true);
+                    if (!popup.tcs.TrySetResult(true)) return;
                     PopupTools.ClosePopuo();
 
                 }
                 else
                 {
                     
-                    popup.tcs.SetResult(false);
+                    if (!popup.tcs.TrySetResult(false)) return;
                     PopupTools.ClosePopuo();
                     // The toast is shown after the popup closes, so it appears over the page
                     // underneath.
