@@ -115,6 +115,9 @@ namespace DradaTix.Views.Popups
             /// </summary>
             private async void ScanExecute(object obj)
             {
+                string code;
+                try
+                {
                 var httpWebRequest = (HttpWebRequest)WebRequest.Create(Api.FileFp.DeleteProject());
                 httpWebRequest.ContentType = "application/json;charset=utf8";
                 httpWebRequest.Method = "POST";
@@ -127,13 +130,19 @@ namespace DradaTix.Views.Popups
                 byte[] bs = System.Text.Encoding.UTF8.GetBytes(data);
                 int ls = bs.Length;
                 httpWebRequest.ContentLength = ls;
-                Stream reqStream = httpWebRequest.GetRequestStream();
+                Stream reqStream = await httpWebRequest.GetRequestStreamAsync();
                 reqStream.Write(bs, 0, ls);
                 reqStream.Close();
                 // The response must be a JSON object whose "code" field reads as a string. The
                 // success check compares against the text "200".
-                var objText = JObject.Parse(new StreamReader(httpWebRequest.GetResponse().GetResponseStream(), System.Text.Encoding.GetEncoding("utf-8")).ReadToEnd());
-                var code = objText["code"].Value<string>();
+                var objText = JObject.Parse(await new StreamReader((await httpWebRequest.GetResponseAsync()).GetResponseStream(), System.Text.Encoding.GetEncoding("utf-8")).ReadToEndAsync());
+                code = objText["code"].Value<string>();
+                }
+                catch (Exception)
+                {
+                    DependencyService.Get<IToast>().Show(I18NPortable.Extensions.Translate("HomeMsgDel4"), true);
+                    return;
+                }
                 if (code == "200")
                 {
                     User.Instance.Projects.Remove(project);
