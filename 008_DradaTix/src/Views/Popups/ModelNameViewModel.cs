@@ -229,8 +229,8 @@ namespace DradaTix.Views.Popups
             var getLan = CultureInfo.CurrentCulture;
             if (string.IsNullOrWhiteSpace(ModelNamed))
             {
-                // Only these three culture names get a toast and a cleared name. Any other culture
-                // hits the default branch and goes on to project creation with the name unchanged.
+                // These three culture names get a localized toast and a cleared name. Any other
+                // culture hits the default branch and gets the English toast and a cleared name.
                 switch (getLan.Name)
                 {
                     case "zh-CN":
@@ -239,6 +239,7 @@ namespace DradaTix.Views.Popups
                         ModelNamed = string.Empty;
                         return;
                     case "en-US":
+                    default:
                         DependencyService.Get<IToast>().Show("The name cannot be empty.");
                         ModelNamed = string.Empty;
                         return;
@@ -246,8 +247,6 @@ namespace DradaTix.Views.Popups
                         DependencyService.Get<IToast>().Show("名稱不能為空。");
                         ModelNamed = string.Empty;
                         return;
-                    default:
-                        break;
                 }
             }
             else if (!_emojiRegex.IsMatch(ModelNamed))
@@ -259,6 +258,7 @@ namespace DradaTix.Views.Popups
                         ModelNamed = string.Empty;
                         return;
                     case "en-US":
+                    default:
                         DependencyService.Get<IToast>().Show("Special characters are prohibited.");
                         ModelNamed = string.Empty;
                         return;
@@ -266,8 +266,6 @@ namespace DradaTix.Views.Popups
                         DependencyService.Get<IToast>().Show("禁止輸入特殊字符。");
                         ModelNamed = string.Empty;
                         return;
-                    default:
-                        break;
                 }
             }
 
