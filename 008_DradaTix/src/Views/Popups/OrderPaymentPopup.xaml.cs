@@ -72,8 +72,8 @@ namespace DradaTix.Views.Popups
         /// </summary>
         private void Ok_Clicked(object sender, EventArgs e)
         {
-            // If no box was ever ticked, checkName stays empty, no case matches and nothing is
-            // submitted. Unticking the chosen box does not reset checkName, so its option is still
+            // If no box is ticked, checkName is empty, no case matches and nothing is
+            // submitted. Unticking the chosen box resets checkName, so its option is not
             // ordered.
             switch (checkName) 
             {
@@ -100,12 +100,14 @@ namespace DradaTix.Views.Popups
                 // the case labels in Ok_Clicked; renaming the control breaks submission.
                 checkName = check1.StyleId;
                 // Clearing the other bound flags unticks their boxes, which keeps at most one
-                // option chosen; their own handlers then do nothing because they only act when
-                // ticked.
+                // option chosen; their own handlers then leave checkName alone because it no
+                // longer names them.
                 ViewModel.Check2 = false;
                 ViewModel.Check3 = false;
                 ViewModel.Check4 = false;
             }
+            else if (checkName == check1.StyleId)
+                checkName = string.Empty;
         }
 
         private void check2_CheckedChanged(object sender, CheckedChangedEventArgs e)
@@ -117,6 +119,8 @@ namespace DradaTix.Views.Popups
                 ViewModel.Check3 = false;
                 ViewModel.Check4 = false;
             }
+            else if (checkName == check2.StyleId)
+                checkName = string.Empty;
         }
 
         private void check3_CheckedChanged(object sender, CheckedChangedEventArgs e)
@@ -128,6 +132,8 @@ namespace DradaTix.Views.Popups
                 ViewModel.Check2 = false;
                 ViewModel.Check4 = false;
             }
+            else if (checkName == check3.StyleId)
+                checkName = string.Empty;
         }
 
         private void check4_CheckedChanged(object sender, CheckedChangedEventArgs e)
@@ -139,6 +145,8 @@ namespace DradaTix.Views.Popups
                 ViewModel.Check2 = false;
                 ViewModel.Check3 = false;
             }
+            else if (checkName == check4.StyleId)
+                checkName = string.Empty;
         }
     }
 }
