@@ -189,8 +189,16 @@ namespace DradaTix.Tests
                     s.WaitFor("== popup (UpdatePopup) ==");
                     Assert.Contains("1.1", s.Screen);
                 }
+                // Once the app is updated past the ignored version, its own version is no update.
+                Xamarin.Essentials.Platform.AppVersion = Session.Server.ApkVersion = "1.1.0";
+                using (var s = new Session(data))
+                {
+                    s.WaitFor("== (LoginPage) ==");
+                    s.Run("wait 1");
+                    Assert.DoesNotContain("UpdatePopup", s.Screen);
+                }
             }
-            finally { Session.Server.ApkVersion = "1.0"; }
+            finally { (Session.Server.ApkVersion, Xamarin.Essentials.Platform.AppVersion) = ("1.0", "1.0.0"); }
         }
 
         [Fact]

@@ -107,10 +107,10 @@ namespace DradaTix.Views.Popups
                 }
 
                 // Shows the dialog when the user asked and the server is newer than the installed
-                // build, when the server is newer than the skipped version, or when an update is
-                // mandatory. A skipped version only suppresses the automatic check, not a manual
-                // one.
-                if ((calledByUser && serverVersion > new System.Version(VersionTracking.CurrentVersion)) || serverVersion > new System.Version(PreferenceManager.IgnoredVersion) || Mandatory)
+                // build, when the server is newer than both the installed build and the skipped
+                // version, or when an update is mandatory. A skipped version only suppresses the
+                // automatic check, not a manual one.
+                if ((serverVersion > new System.Version(VersionTracking.CurrentVersion) && (calledByUser || serverVersion > new System.Version(PreferenceManager.IgnoredVersion))) || Mandatory)
                 {
                     new UpdatePopup(serverVersion.ToString(), size, url, date, content, Mandatory, exitapp).Show();
                 }
