@@ -106,8 +106,11 @@ namespace DradaTix.Views.Popups
                 if (result.CanDownload)
                 {
                     ClearTimer();
-                    DependencyService.Get<DependencyServices.IToast>().Show("模型转换完毕！", true);
-                    CanExport = true;
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        DependencyService.Get<DependencyServices.IToast>().Show("模型转换完毕！", true);
+                        CanExport = true;
+                    });
                     return;
                 }
                 else
@@ -117,8 +120,11 @@ namespace DradaTix.Views.Popups
                     if (string.IsNullOrWhiteSpace(result.TaskId))
                     {
                         ClearTimer();
-                        DependencyService.Get<DependencyServices.IToast>().Show(result.Message, true);
-                        Dismiss();
+                        Device.BeginInvokeOnMainThread(() =>
+                        {
+                            DependencyService.Get<DependencyServices.IToast>().Show(result.Message, true);
+                            Dismiss();
+                        });
                         return;
                     }
                     else _taskId = result.TaskId;
@@ -130,7 +136,7 @@ namespace DradaTix.Views.Popups
             catch (Exception ex)
             {
                 App.Logger.Error(ex, ex.Message);
-                Dismiss();
+                Device.BeginInvokeOnMainThread(Dismiss);
             }
         }
 
