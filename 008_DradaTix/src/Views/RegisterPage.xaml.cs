@@ -118,12 +118,22 @@ namespace DradaTix.Views
                 { "phoneCode", phoneCode.Text},
                 {"userNickname",phone.Text }
             });
-            // The busy popup is dismissed right after PostAsync returns; if the request throws,
-            // Dismiss is never reached.
+            // The busy popup is dismissed once the request completes or fails.
             var popup = ActivityIndicatorPopup.Show(false);
-            var response = await client.PostAsync(UserInfo.Register(), parameters);
+            string body;
+            try
+            {
+                var response = await client.PostAsync(UserInfo.Register(), parameters);
+                body = await response.Content.ReadAsStringAsync();
+            }
+            catch (Exception ex)
+            {
+                popup.Dismiss();
+                _toast.Show(ex.Message);
+                return;
+            }
             popup.Dismiss();
-            var json = JObject.Parse(await response.Content.ReadAsStringAsync());
+            var json = JObject.Parse(body);
 
             // The server's own "code" field decides success, not the HTTP status; a body without
             // "code" or "msg" throws here.
