@@ -118,9 +118,13 @@ namespace DradaTix.Tests
             s.Tap("[button] Send code");
             s.WaitFor("== alert: 提示 ==");
             s.Run("answer yes");
-            s.Type("(Verification code)", Server.LastSmsCode(phone, 2));
             s.Type("(Reset password)", "Reset333x");
             s.Type("(确认密码)", "Reset333x");
+            // A refused code keeps the page and what was typed on it.
+            s.Type("(Verification code)", "000000");
+            s.Tap("[button] Reset password");
+            s.WaitFor("[toast] 验证码错误");
+            s.Type("[entry] 000000", Server.LastSmsCode(phone, 2));
             s.Tap("[button] Reset password");
             s.WaitFor("[toast] 密码重置成功");
             LogIn(s, phone, "Reset333x");

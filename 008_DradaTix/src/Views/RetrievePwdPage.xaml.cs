@@ -113,26 +113,33 @@ namespace DradaTix.Views
                 {"loginPass", pwds},
             });
 
-            var gcontent = await httpClient.PostAsync(UserInfo.ResetPwd(), formContent);
-
-            var result = await gcontent.Content.ReadAsStringAsync();
-
-            var json = JObject.Parse(result);
-
-            // The service's "code" field is compared as a string, so only the exact text "200"
-            // counts as success.
-            if (json["code"].Value<string>() == "200")
+            try
             {
-                DependencyService.Get<IToast>().Show(json["msg"].Value<string>(), true);
-                await Application.Current.MainPage.Navigation.PopAsync();
+                var gcontent = await httpClient.PostAsync(UserInfo.ResetPwd(), formContent);
+
+                var result = await gcontent.Content.ReadAsStringAsync();
+
+                var json = JObject.Parse(result);
+
+                // The service's "code" field is compared as a string, so only the exact text "200"
+                // counts as success.
+                if (json["code"].Value<string>() == "200")
+                {
+                    DependencyService.Get<IToast>().Show(json["msg"].Value<string>(), true);
+                }
+                else
+                {
+                    DependencyService.Get<IToast>().Show(json["msg"].Value<string>(), true);
+                    return;
+                }
             }
-            else
+            catch (Exception err)
             {
-                DependencyService.Get<IToast>().Show(json["msg"].Value<string>(), true);
+                DependencyService.Get<IToast>().Show(err.ToString(), true);
+                return;
             }
 
-            // This pop runs on both outcomes, so after success the page pops twice: once above and
-            // once here.
+            // This pop runs only after success, so the page pops once.
             await Navigation.PopAsync();
         }
 
