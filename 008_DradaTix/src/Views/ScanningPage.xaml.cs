@@ -53,7 +53,7 @@ namespace DradaTix.Views
             timer = new Timer(2500);
 
             // The timer fires once per start, because it stops itself after hiding the ring.
-            timer.Elapsed += delegate { ViewModel.FocusVisible = false; timer.Stop(); };
+            timer.Elapsed += delegate { Device.BeginInvokeOnMainThread(() => ViewModel.FocusVisible = false); timer.Stop(); };
 
 
             ViewModel.ShowFirstDialog = formConterBtn;
