@@ -98,6 +98,7 @@ namespace DradaTix.Views
             var response = await client.GetAsync(url, HttpCompletionOption.ResponseHeadersRead);
             if (!response.IsSuccessStatusCode)
             {
+                fileStream.Dispose();
                 return false;
             }
             var stream = await response.Content.ReadAsStreamAsync();
@@ -113,6 +114,7 @@ namespace DradaTix.Views
             }
             fileStream.Flush();
             fileStream.Seek(0, SeekOrigin.Begin);
+            fileStream.Dispose();
             var targetPath = App.CachePath + "/sharemodel/";
             bool result = await UnZipAsync(filePath, targetPath);
             if (result == true)
