@@ -167,16 +167,16 @@ namespace DradaTix.ViewModels
                 // shows an error message with the button.
                 num = System.Convert.ToUInt64( OrderID );
                 // Throws if no shop was picked, ending the same way.
-                var aaa = SelectedText.ToString();
-                if ( aaa == "示例科技淘宝店" )
+                var shop = SelectedText.ToString();
+                if ( shop == "示例科技淘宝店" )
                     type = 1;
-                else if ( aaa == "示例科技拼多多店" )
+                else if ( shop == "示例科技拼多多店" )
                     type = 2;
-                else if ( aaa == "示例科技京喜店" )
+                else if ( shop == "示例科技京喜店" )
                     type = 3;
-                else if ( aaa == "示例科技官方店" )
+                else if ( shop == "示例科技官方店" )
                     type = 5;
-                else if ( aaa == "示例科技亚马逊店" )
+                else if ( shop == "示例科技亚马逊店" )
                     type = 4;
 
                 // The order number is sent encrypted; the parsed number is only used as a format
@@ -190,10 +190,10 @@ namespace DradaTix.ViewModels
                 };
                 using var request = await client.PostAsync( Utils.Api.GetOrder.Activation(), form );
                 var result = await request.Content.ReadAsStringAsync();
-               var aa=  Newtonsoft.Json.Linq.JObject.Parse(result);
+               var json=  Newtonsoft.Json.Linq.JObject.Parse(result);
                // The code is read as a string, so both 200 and "200" in the JSON match.
-               var gg= aa.Value<string>("code");
-                if (gg == "200")
+               var code= json.Value<string>("code");
+                if (code == "200")
                 {
                     status = true;
                 }
@@ -211,8 +211,7 @@ namespace DradaTix.ViewModels
                 }
                 else
                 {
-                    string aaaa = aa.Value<string>("msg");
-                    MBText = aaaa;
+                    MBText = json.Value<string>("msg");
                     IsBtnVisible = true;
                     IsProgressVisible = false;
                     MBbtn = "确认";
