@@ -60,12 +60,12 @@ namespace DradaTix.Views
             }
             try
             {
-               bool result =  await Rua();
+               bool result =  await DownloadAndOpenSharedModel();
                 // Non-short-circuit & evaluates both sides; a second download attempt happens only
                 // on the first load, when more is true and the first attempt returned false.
                 if (result == false & more == true)
                 {
-                    result = await Rua();
+                    result = await DownloadAndOpenSharedModel();
                 }
                 if (result == false)
                 {
@@ -83,7 +83,7 @@ namespace DradaTix.Views
             st.IsVisible = false;
         }
 
-        private async Task<bool> Rua()
+        private async Task<bool> DownloadAndOpenSharedModel()
         {
             // Each attempt waits two seconds before the download starts, so the initial load takes
             // at least that long.
@@ -123,7 +123,7 @@ namespace DradaTix.Views
                 {
                     // The handler unsubscribes itself on the first FileOpened, so the viewer is
                     // made visible once per subscription.
-                    modelViewer.FileOpened += Rua_FileOpened;
+                    modelViewer.FileOpened += ModelViewer_FileOpened;
 
                     // A successful extraction without model.bym still returns true, so no reload
                     // button appears.
@@ -199,10 +199,10 @@ namespace DradaTix.Views
             return true;
         }
 
-        private void Rua_FileOpened(Controls.GlModelView sender)
+        private void ModelViewer_FileOpened(Controls.GlModelView sender)
         {
             modelViewer.IsVisible = true;
-            modelViewer.FileOpened -= Rua_FileOpened;
+            modelViewer.FileOpened -= ModelViewer_FileOpened;
         }
 
         private void Close(object sender, EventArgs e)
