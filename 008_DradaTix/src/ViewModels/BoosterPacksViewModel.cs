@@ -38,10 +38,9 @@ namespace DradaTix.ViewModels
                 // 86400000 ms becomes one day after the start.
                 System.DateTime startTime = TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1));
                 it.EndTime= startTime.AddTicks(item.Value<long>("endTime")* 10000).ToString("yyyy-MM-dd");
-                DateTime ss = DateTime.UtcNow;
                 // The stored end is compared with DateTime.UtcNow, so a pack counts as valid only
                 // while its end lies after the current time.
-                if (DateTime.Compare(startTime.AddTicks(item.Value<long>("endTime") * 10000),ss) > 0)
+                if (DateTime.Compare(startTime.AddTicks(item.Value<long>("endTime") * 10000),DateTime.UtcNow) > 0)
                 {
                     it.PackColor = ("#FFFFFF");
                     it.IsOverdue = "";

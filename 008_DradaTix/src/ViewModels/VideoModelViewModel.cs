@@ -173,12 +173,12 @@ namespace DradaTix.ViewModels
           if (image == null)
           {
             // Tick-based name keeps concurrent thumbnails from colliding in the cache folder.
-            var tmpFile21 = Path.Combine(App.CachePath, $"{DateTime.Now.Ticks}.jpg");
-            DependencyService.Get<ITranscoder>().GetThumbnail(mediaFile.Path, tmpFile21, 1000_000, 150);
-            var coverBytes = File.ReadAllBytes(tmpFile21);
+            var thumbnailFile = Path.Combine(App.CachePath, $"{DateTime.Now.Ticks}.jpg");
+            DependencyService.Get<ITranscoder>().GetThumbnail(mediaFile.Path, thumbnailFile, 1000_000, 150);
+            var coverBytes = File.ReadAllBytes(thumbnailFile);
             Video.Cover = ImageSource.FromStream(() => new MemoryStream(coverBytes));
             // The temp file is deleted right after its bytes are read into memory for the source.
-            File.Delete(tmpFile21);
+            File.Delete(thumbnailFile);
           }
           else
           {
