@@ -6,11 +6,13 @@ namespace DradaTix.Services
 {
     /// <summary>
     /// 模型导出服务接口
+    /// Every call accepts an optional cancellation token that defaults to none.
     /// </summary>
     public interface IExportModelService
     {
         /// <summary>
         /// 申请任务
+        /// Starts an export task; CheckAsync then polls it by taskId.
         /// </summary>
         /// <param name="id"></param>
         /// <param name="format"></param>
