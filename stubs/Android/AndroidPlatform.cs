@@ -1,5 +1,5 @@
-// Stand-in for the Android platform classes of the Android runtime (Mono.Android) that the binding parts 002-006 and
-// 009 name, which NuGet does not serve here. They are types only: an object made here is a managed object with no
+// Stand-in for the Android platform classes of the Android runtime (Mono.Android) that the binding parts and
+// DradaTix.Droid name, which NuGet does not serve here. They are types only: an object made here is a managed object with no
 // Java peer (a Context, a receiver); anything that needs the Android system is not here.
 using System;
 using Android.Runtime;
@@ -126,7 +126,7 @@ namespace Android.Hardware
 
 namespace Android.Net
 {
-    // Named only by a using directive in 005 and 006.
+    // Named only by a using directive in Galvorio.Android.Torrelio.SecurityIntent and Galvorio.Torrelio.Core.
     public abstract class Uri : Java.Lang.Object
     {
     }
@@ -134,7 +134,7 @@ namespace Android.Net
 
 namespace Android.Provider
 {
-    // Named only by a using directive in 005 and 006.
+    // Named only by a using directive in Galvorio.Android.Torrelio.SecurityIntent and Galvorio.Torrelio.Core.
     public sealed class Settings : Java.Lang.Object
     {
     }
@@ -142,7 +142,7 @@ namespace Android.Provider
 
 namespace Android.Views
 {
-    // Named only by a using directive in 003.
+    // Named only by a using directive in Com.Galvorio.Torrelio.Objreconstructsdk.
     public class View : Java.Lang.Object
     {
     }

@@ -1,5 +1,5 @@
 // Stand-in for Android.Runtime (part of the Android runtime, Mono.Android), which NuGet does not serve here: the
-// types and members that the binding parts 002-006 use. No Java VM exists on this machine, so every call that would
+// types and members that the binding parts use. No Java VM exists on this machine, so every call that would
 // cross into Java throws NotSupportedException; a null Java reference maps to null and back, as on Android.
 using System;
 using System.Collections;

@@ -1,5 +1,5 @@
 // Stand-in for Java.Interop (part of the Android runtime), which NuGet does not serve here: the types and members
-// that the binding parts 002-006 use. No Java VM exists on this machine, so every call that would cross into Java
+// that the binding parts use. No Java VM exists on this machine, so every call that would cross into Java
 // throws NotSupportedException; building peer members, argument values and event wiring is plain managed code.
 using System;
 using Android.Runtime;

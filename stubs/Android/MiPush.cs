@@ -1,5 +1,5 @@
 // Stand-in for the Xiaomi push SDK binding (Com.Xiaomi.Mipush.Sdk), which NuGet does not serve here: the receiver
-// base, the two message kinds and the client calls that 009's MessageReceiver uses. There is no push service here:
+// base, the two message kinds and the client calls that DradaTix.Droid's MessageReceiver uses. There is no push service here:
 // messages are plain objects the host fills in and hands to a receiver, and MiPushClient records in this process the
 // topics and aliases it is asked for, so they can be read back.
 using System.Collections.Generic;

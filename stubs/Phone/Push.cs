@@ -1,4 +1,4 @@
-// Stand-in for the Xiaomi push service on the phone, which hosts the Android head's push receiver (009's
+// Stand-in for the Xiaomi push service on the phone, which hosts the Android head's push receiver (DradaTix.Droid's
 // MessageReceiver): once a user is logged in it delivers the registration result (so the receiver subscribes its
 // topic and sets its alias), and `push FP_ID success|fail` delivers a notification on channel pre213, as the
 // service would, on the main thread.

@@ -9,7 +9,7 @@ namespace DradaTix.Tests
 {
     public class LocaleTests
     {
-        static readonly string Src = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../../008_DradaTix/src"));
+        static readonly string Src = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../../DradaTix/src"));
         const string Lit = "\"([^\"\\\\\\r\\n]+)\"";
 
         static Dictionary<string, string> Table() => File.ReadAllLines(Path.Combine(Src, "Locales/en.txt"))
