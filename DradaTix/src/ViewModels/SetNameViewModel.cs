@@ -72,33 +72,33 @@ namespace DradaTix.ViewModels
             var popup = ActivityIndicatorPopup.Show(false);
             try
             {
-            if (string.IsNullOrWhiteSpace(UserName))
-            {
-                Xamarin.Forms.DependencyService.Get<IToast>().Show(Strings["NoEntered"]);
-            }
-            else if (UserName == User.NickName)
-            {
-                Xamarin.Forms.DependencyService.Get<IToast>().Show(Strings["NothingChanged"]);
-            }
-            else
-            {
-                // The local nickname changes before the request, so the new name shows even if the
-                // save fails.
-                User.NickName = UserName;
-                var content = new MultipartFormDataContent();
-                // The JSON body is RSA-encrypted and sent as the "body" field of a multipart form.
-                var strCon = new StringContent(Http.RSAEncrypt(JsonConvert.SerializeObject(new
+                if (string.IsNullOrWhiteSpace(UserName))
                 {
-                    nickName = UserName
-                })));
-                content.Add(strCon, "body");
+                    Xamarin.Forms.DependencyService.Get<IToast>().Show(Strings["NoEntered"]);
+                }
+                else if (UserName == User.NickName)
+                {
+                    Xamarin.Forms.DependencyService.Get<IToast>().Show(Strings["NothingChanged"]);
+                }
+                else
+                {
+                    // The local nickname changes before the request, so the new name shows even if the
+                    // save fails.
+                    User.NickName = UserName;
+                    var content = new MultipartFormDataContent();
+                    // The JSON body is RSA-encrypted and sent as the "body" field of a multipart form.
+                    var strCon = new StringContent(Http.RSAEncrypt(JsonConvert.SerializeObject(new
+                    {
+                        nickName = UserName
+                    })));
+                    content.Add(strCon, "body");
                 
-                await Http.PostAsync(Api.AccountSecurity.SaveUserInfo(), content);
-                // The user info is refreshed from the server after saving, so local state follows
-                // the server's copy.
-                await Http.UpdateUserInfo();
-                Xamarin.Forms.Application.Current.MainPage.Navigation.PopAsync();
-            }
+                    await Http.PostAsync(Api.AccountSecurity.SaveUserInfo(), content);
+                    // The user info is refreshed from the server after saving, so local state follows
+                    // the server's copy.
+                    await Http.UpdateUserInfo();
+                    Xamarin.Forms.Application.Current.MainPage.Navigation.PopAsync();
+                }
             }
             finally
             {

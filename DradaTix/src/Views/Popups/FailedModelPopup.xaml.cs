@@ -118,25 +118,25 @@ namespace DradaTix.Views.Popups
                 string code;
                 try
                 {
-                var httpWebRequest = (HttpWebRequest)WebRequest.Create(Api.FileFp.DeleteProject());
-                httpWebRequest.ContentType = "application/json;charset=utf8";
-                httpWebRequest.Method = "POST";
-                httpWebRequest.Headers.Add("requestType-Content", DeviceInfo.Platform.ToString());
-                httpWebRequest.Headers.Add("token", User.Instance.Token);
+                    var httpWebRequest = (HttpWebRequest)WebRequest.Create(Api.FileFp.DeleteProject());
+                    httpWebRequest.ContentType = "application/json;charset=utf8";
+                    httpWebRequest.Method = "POST";
+                    httpWebRequest.Headers.Add("requestType-Content", DeviceInfo.Platform.ToString());
+                    httpWebRequest.Headers.Add("token", User.Instance.Token);
 
-                // The body is a JSON object with a single fpId field that holds the project's
-                // FpMD5.
-                string data = "{ \"fpId\":\"" + project.FpMD5 + "\"}";
-                byte[] bs = System.Text.Encoding.UTF8.GetBytes(data);
-                int ls = bs.Length;
-                httpWebRequest.ContentLength = ls;
-                Stream reqStream = await httpWebRequest.GetRequestStreamAsync();
-                reqStream.Write(bs, 0, ls);
-                reqStream.Close();
-                // The response must be a JSON object whose "code" field reads as a string. The
-                // success check compares against the text "200".
-                var objText = JObject.Parse(await new StreamReader((await httpWebRequest.GetResponseAsync()).GetResponseStream(), System.Text.Encoding.GetEncoding("utf-8")).ReadToEndAsync());
-                code = objText["code"].Value<string>();
+                    // The body is a JSON object with a single fpId field that holds the project's
+                    // FpMD5.
+                    string data = "{ \"fpId\":\"" + project.FpMD5 + "\"}";
+                    byte[] bs = System.Text.Encoding.UTF8.GetBytes(data);
+                    int ls = bs.Length;
+                    httpWebRequest.ContentLength = ls;
+                    Stream reqStream = await httpWebRequest.GetRequestStreamAsync();
+                    reqStream.Write(bs, 0, ls);
+                    reqStream.Close();
+                    // The response must be a JSON object whose "code" field reads as a string. The
+                    // success check compares against the text "200".
+                    var objText = JObject.Parse(await new StreamReader((await httpWebRequest.GetResponseAsync()).GetResponseStream(), System.Text.Encoding.GetEncoding("utf-8")).ReadToEndAsync());
+                    code = objText["code"].Value<string>();
                 }
                 catch (Exception)
                 {
