@@ -213,7 +213,7 @@ namespace DradaTix.Views.Help
         /// The reply's "data" array; null for an empty reply, one that is not JSON, or one without
         /// the array, such as an error reply.
         /// </summary>
-        private static JArray HelpData(string response)
+        internal static JArray HelpData(string response)
         {
             if (string.IsNullOrEmpty(response))
                 return null;

@@ -140,26 +140,9 @@ namespace DradaTix.Views.Help
             formDataContent.Add(new StringContent("0"), "type");
 
             var result = await Http.PostAsync(DradaTix.Utils.Api.HelpCenter.Search(), formDataContent);
-            // An empty response only closes the busy popup and leaves the list empty.
-            if (string.IsNullOrEmpty(result))
-            {
-                await PopupNavigation.Instance.PopAsync(true);
-                return;
-            }
-
-            JObject jToken;
-            try
-            {
-                jToken = JObject.Parse(result);
-            }
-            catch (Newtonsoft.Json.JsonReaderException)
-            {
-                await PopupNavigation.Instance.PopAsync(true);
-                return;
-            }
-
-            // A response without a "data" array is handled like an empty response.
-            if (!(jToken["data"] is JArray data))
+            // An empty response, one that is not JSON or one without a "data" array only closes the
+            // busy popup and leaves the list empty.
+            if (!(AllHelpVM.HelpData(result) is JArray data))
             {
                 await PopupNavigation.Instance.PopAsync(true);
                 return;
