@@ -100,6 +100,7 @@ namespace DradaTix.Tests
             s.Tap("[ ]");
             LogIn(s, phone, "Passw0rd1");
             Dismiss(s, "FirstCyvoLorPopup");
+            Assert.DoesNotContain("Passw0rd1", File.ReadAllText(Path.Combine(s.Data, "preferences.json")));
             OpenSettings(s);
             s.Tap("[button] Log out");
             s.WaitFor("== (LoginPage) ==");

@@ -16,12 +16,12 @@ namespace DradaTix.Utils
         }
 
         /// <summary>
-        /// 登录密码
+        /// 登录密码 (kept in SecureStorage, not in the plain preferences)
         /// </summary>
         public static string Password
         {
-            get => !string.IsNullOrWhiteSpace(LoginName) ? Preferences.Get(nameof(Password), string.Empty) : string.Empty;
-            set => Preferences.Set(nameof(Password), value);
+            get => !string.IsNullOrWhiteSpace(LoginName) ? SecureStorage.GetAsync(nameof(Password)).Result ?? string.Empty : string.Empty;
+            set => SecureStorage.SetAsync(nameof(Password), value).Wait();
         }
 
         /// <summary>
@@ -38,8 +38,8 @@ namespace DradaTix.Utils
         /// </summary>
         public static string LoginPass
         {
-            get => !string.IsNullOrWhiteSpace(LoginName) ? Preferences.Get(nameof(LoginPass), string.Empty) : string.Empty;
-            set => Preferences.Set(nameof(LoginPass), value);
+            get => !string.IsNullOrWhiteSpace(LoginName) ? SecureStorage.GetAsync(nameof(LoginPass)).Result ?? string.Empty : string.Empty;
+            set => SecureStorage.SetAsync(nameof(LoginPass), value).Wait();
         }
 
 
