@@ -303,13 +303,20 @@ namespace DradaTix.Utils
         }
 
         /// <summary>
-        /// async void: the caller cannot await this, and an exception here escapes to the
-        /// synchronization context. The indicator is dismissed only after the update completes.
+        /// async void: the caller cannot await this, so a failed update is logged here. The
+        /// indicator is dismissed once the update completes or fails.
         /// </summary>
         public static async void RefrenshUserInfo()
         {
             var activity = ActivityIndicatorPopup.Show(false);
-            await UpdateUserInfo();
+            try
+            {
+                await UpdateUserInfo();
+            }
+            catch (Exception ex)
+            {
+                App.Logger.Error(ex, "刷新用户信息异常");
+            }
             activity.Dismiss();
         }
 
@@ -916,7 +923,7 @@ namespace DradaTix.Utils
             return null;
         }
 
-        public static async Task<string> RenameProjectAsync(string projectName)
+        public static async Task<string> RenameProjectAsync(string fpId, string projectName)
         {
             await UpdateUserInfo();
 
@@ -926,7 +933,9 @@ namespace DradaTix.Utils
                 return null;
             }
 
-            var responseString = await Http.GetAsync(Api.FileFp.CreateProject(projectName));
+            // The rename endpoint takes the project's fp_id and its new name as a JSON body.
+            var content = new StringContent(new JObject { ["rename"] = projectName, ["fp_id"] = fpId }.ToString(), Encoding.UTF8, "application/json");
+            var responseString = await Http.PostAsync(Api.ExportModel.Rename(), content);
 
             if (!string.IsNullOrEmpty(responseString))
             {
