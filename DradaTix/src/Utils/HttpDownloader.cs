@@ -97,25 +97,22 @@ namespace DradaTix.Utils
             }
         }
 
-        /// <summary>
-        /// Shares the progress delegate type but is raised with DownloadStatusChangedEventArgs, so
-        /// the event manager must match handlers by name.
-        /// </summary>
-        public event DownloadProgressChangedHandler DownloadStatusChanged
+        //状态更改事件
+        public event DownloadStatusChangedHandler DownloadStatusChanged
         {
             add
             {
                 lock (this)
                 {
-                    weakEventManager.RemoveEventHandler<DownloadProgressChangedHandler>(value, nameof(DownloadStatusChanged));
-                    weakEventManager.AddEventHandler<DownloadProgressChangedHandler>(value, nameof(DownloadStatusChanged));
+                    weakEventManager.RemoveEventHandler<DownloadStatusChangedHandler>(value, nameof(DownloadStatusChanged));
+                    weakEventManager.AddEventHandler<DownloadStatusChangedHandler>(value, nameof(DownloadStatusChanged));
                 }
             }
             remove
             {
                 lock (this)
                 {
-                    weakEventManager.RemoveEventHandler<DownloadProgressChangedHandler>(value, nameof(DownloadStatusChanged));
+                    weakEventManager.RemoveEventHandler<DownloadStatusChangedHandler>(value, nameof(DownloadStatusChanged));
                 }
             }
         }
