@@ -105,7 +105,7 @@ namespace DradaTix.ViewModels
 
         /// <summary>
         /// This overload sets neither _execute nor _canExecute, so Execute on such an instance
-        /// throws inside the try and does nothing.
+        /// throws inside the try, logs it and does nothing else.
         /// </summary>
         public Command(Command switchRemberPassword)
         {
@@ -138,13 +138,13 @@ namespace DradaTix.ViewModels
             {
                 try
                 {
-                    // Any exception from the action is swallowed, so a failing command gives the
-                    // user no feedback from here.
+                    // An exception from the action is logged, not rethrown, so a failing command
+                    // does not bring the app down.
                     _execute(parameter);
                 }
                 catch (Exception e)
                 {
-
+                    App.Logger.Error(e, "命令执行异常");
                 }
             }
         }
