@@ -24,9 +24,9 @@ namespace DradaTix.Tests
             s.WaitFor("== (ScanningPage) ==");
         }
 
-        // Each recording lasts a second instead of the mode's 27.
-        static void ShortRecordings(Session s) => s.Phone.OnMain(() =>
-            ((ScanningViewModel)s.Phone.App.MainPage.Navigation.NavigationStack.OfType<ScanningPage>().Last().BindingContext).ScanTool.time = 1);
+        // Each recording lasts a few seconds (one by default) instead of the mode's 27.
+        static void ShortRecordings(Session s, int seconds = 1) => s.Phone.OnMain(() =>
+            ((ScanningViewModel)s.Phone.App.MainPage.Navigation.NavigationStack.OfType<ScanningPage>().Last().BindingContext).ScanTool.time = seconds);
 
         [Fact]
         public void BluetoothPageFindsAndConnectsTheTurntable()
@@ -55,9 +55,12 @@ namespace DradaTix.Tests
             s.Tap("[button] Search: DradaTix");
             s.Tap(Turntable);
             s.WaitFor("[toast] Connected:" + Turntable);
-            ShortRecordings(s);
+            ShortRecordings(s, 3);
             s.Tap("[button] Shooting");
             s.WaitFor("[turntable] wrote 38");
+            // A tap while the pass records is dropped and counts as no pass.
+            s.Tap("[button] Shooting");
+            s.WaitFor("[toast] Scanning, please wait");
             s.WaitFor("[toast] First pass complete");
             Assert.Contains("== (ScanningPage) ==", s.Screen);
             s.Tap("[button] Shooting");

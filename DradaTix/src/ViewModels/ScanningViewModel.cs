@@ -525,8 +525,8 @@ namespace DradaTix.ViewModels
 			{
 				return;
 			}
-			// The count goes up before the stop check, so a stop tap also counts.
-			// OnMediaCapturedExecute depends on this count.
+			// The count goes up before the stop check, so a stop tap also counts; Views takes
+			// back a multi-view tap that starts no pass. OnMediaCapturedExecute depends on this count.
 			scanCount = scanCount + 1;
 			// While the icon shows "ShootingStop", a tap ends the current recording instead of
 			// starting one.
@@ -562,7 +562,9 @@ namespace DradaTix.ViewModels
             {
             	App.Logger.Error("相机设备被占用");
             	DependencyService.Get<IToast>().Show(I18NPortable.Extensions.Translate("ScanningPatient"));
-	            // A busy camera means a recording is already running, so this request is dropped.
+	            // A busy camera means a recording is already running, so this request is dropped
+	            // and its tap does not count as a pass.
+	            scanCount = scanCount - 1;
 	            StartCamera = false;
 	            return;
             }
@@ -580,6 +582,8 @@ namespace DradaTix.ViewModels
 	            {
                 
 		            DependencyService.Get<IToast>().Show(I18NPortable.Extensions.Translate("OpenBluetooth"));  
+		            // No pass is recorded, so the tap does not count as one.
+		            scanCount = scanCount - 1;
 		            StartCamera = true;
 		            return; 
 	            }
