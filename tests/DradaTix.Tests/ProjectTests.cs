@@ -158,6 +158,8 @@ namespace DradaTix.Tests
             ServerProject processing = null;
             SignIn(s, u =>
             {
+                for (var i = 1; i <= 45; i++)
+                    AddProject(u, $"Old{i:D2}");
                 for (var i = 1; i <= 18; i++)
                     AddProject(u, $"Page{i:D2}");
                 AddProject(u, "Broken", 2);
@@ -179,12 +181,21 @@ namespace DradaTix.Tests
             OnServer(_ => (processing.Description, processing.CanDownload) = (2, false));
             s.Do("refresh", "Busy |");
             s.WaitFor("Busy | Failed");
+            s.Do("swipe", "Page02 |", "up");
+            s.Do("swipe", "Page01 |", "up");
+            s.WaitFor("Old07 |");
 
             s.Type("[entry] ()", "age1");
             s.Tap("[tap] Search");
             s.WaitFor("Page18 |");
             Assert.Equal(9, s.Screen.Split('\n').Count(l => l.Contains("[tap] Page1")));
             Assert.DoesNotContain("Busy |", s.Screen);
+            // A search pages from its own first page, whatever page the list had reached.
+            s.Type("[entry] age1", "Old");
+            s.Tap("[tap] Search");
+            s.WaitFor("Old26 |");
+            s.Do("swipe", "Old26 |", "up");
+            s.WaitFor("Old25 |");
         }
 
         [Fact]
@@ -446,6 +457,12 @@ namespace DradaTix.Tests
             s.Tap("[tap] UplodPM");
             s.WaitFor("（100张）", 30);
             Assert.Contains("最多上传100张图片！", s.Tap("[tap] UplodPM"));
+            // A chosen photo deleted before the submit: no task, the busy popup goes, the page stays.
+            File.Delete(Path.Combine(Gallery(s), "IMG_007.jpg"));
+            s.Tap("[button] Submit");
+            s.WaitFor("[toast] Could not add the task");
+            Assert.DoesNotContain("== popup", s.Screen);
+            Assert.Contains("（100张）", s.Screen);
         }
 
         [Fact]

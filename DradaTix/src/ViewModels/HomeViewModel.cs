@@ -563,11 +563,12 @@ namespace DradaTix.ViewModels
 
         /// <summary>
         /// Starting a search always asks for page 1 of the name search and switches paging into
-        /// search mode. The returned task is not stored in LoadTask.
+        /// search mode from page 1. The returned task is not stored in LoadTask.
         /// </summary>
         private void EnterExecute()
         {
             IsSeach = true;
+            pageIndex = 1;
             Http.GetProjectsAndName(1, SeacName);
         }
 
@@ -611,6 +612,7 @@ namespace DradaTix.ViewModels
         private void SearchExecute()
         {
             IsSeach = true;
+            pageIndex = 1;
             Http.GetProjectsAndName(1, SeacName);
         }
         /// <summary>

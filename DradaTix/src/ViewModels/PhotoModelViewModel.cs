@@ -364,60 +364,72 @@ namespace DradaTix.ViewModels
                 DependencyService.Get<IToast>().Show("SelectPhoto".Translate(), true);
                 return;
             }
-            MultipartFormDataContent content = new MultipartFormDataContent();
-            // Starts at 1 to skip the placeholder, which has no Path.
-            for (int i = 1; i < PhotoModels.Count; i++)
+            ActivityIndicatorPopup ac = null;
+            try
             {
-                var stream = File.OpenRead(PhotoModels[i].Path);
-                content.Add(new StreamContent(stream), "Images", $"{DateTime.Now.Ticks}.jpg");
-            }
-
-            Stream stream1 = GetLogStream();
-
-            content.Add(new StreamContent(stream1), "LogFile", $"log.zip");
-            content.Dispose();
-
-            var ac = ActivityIndicatorPopup.Show(false);
-                var pro = User.Instance.Projects.FirstOrDefault(d => d.FpMD5 == this.fpMD5);
-            // The cover thumbnail name, with dots turned into underscores, names the archive, so
-            // each job gets its own zip.
-            var thumbFilename = Path.GetFileName(PhotoModels[1].Thumbnail).Replace(".", "_");
-            var destFile = Path.Combine(App.DataPath, thumbFilename + ".zip");
-            // ZipArchiveMode.Create cannot open an existing file, so a leftover archive is removed
-            // first.
-            if (File.Exists(destFile))
-                File.Delete(destFile);
-            await Task.Run(async () =>
-            {
-                using (ZipArchive archive = System.IO.Compression.ZipFile.Open(destFile, ZipArchiveMode.Create))
+                MultipartFormDataContent content = new MultipartFormDataContent();
+                // Starts at 1 to skip the placeholder, which has no Path.
+                for (int i = 1; i < PhotoModels.Count; i++)
                 {
-                    foreach (var photoModel in PhotoModels)
+                    var stream = File.OpenRead(PhotoModels[i].Path);
+                    content.Add(new StreamContent(stream), "Images", $"{DateTime.Now.Ticks}.jpg");
+                }
+
+                Stream stream1 = GetLogStream();
+
+                content.Add(new StreamContent(stream1), "LogFile", $"log.zip");
+                content.Dispose();
+
+                ac = ActivityIndicatorPopup.Show(false);
+                    var pro = User.Instance.Projects.FirstOrDefault(d => d.FpMD5 == this.fpMD5);
+                // The cover thumbnail name, with dots turned into underscores, names the archive, so
+                // each job gets its own zip.
+                var thumbFilename = Path.GetFileName(PhotoModels[1].Thumbnail).Replace(".", "_");
+                var destFile = Path.Combine(App.DataPath, thumbFilename + ".zip");
+                // ZipArchiveMode.Create cannot open an existing file, so a leftover archive is removed
+                // first.
+                if (File.Exists(destFile))
+                    File.Delete(destFile);
+                await Task.Run(async () =>
+                {
+                    using (ZipArchive archive = System.IO.Compression.ZipFile.Open(destFile, ZipArchiveMode.Create))
                     {
-                        // The placeholder has no path and is left out of the archive.
-                        if (photoModel.Path != null)
+                        foreach (var photoModel in PhotoModels)
                         {
-                            archive.CreateEntryFromFile(photoModel.Path, Path.GetFileName(photoModel.Path));
-                            await Task.Delay(100);//解决上传时“进程无法访问文件，因为它正由另一进程使用”
+                            // The placeholder has no path and is left out of the archive.
+                            if (photoModel.Path != null)
+                            {
+                                archive.CreateEntryFromFile(photoModel.Path, Path.GetFileName(photoModel.Path));
+                                await Task.Delay(100);//解决上传时“进程无法访问文件，因为它正由另一进程使用”
+                            }
                         }
                     }
-                }
-            });
-            // The upload is queued only when a project with this fpMD5 exists; otherwise the
-            // archive stays on disk and a toast is shown.
-            if (pro != null && DatabaseContext.AddUpload(destFile, fpMD5, pro.Name, type))
-            {
-                UploadManager.Instance.Start(true);
-                pro.Status = ProjectStatus.Uploading;
-                ac.Dismiss();
-                // Two pops leave both the picture page and the page before it.
-                Application.Current.MainPage.Navigation.PopAsync();
-                Application.Current.MainPage.Navigation.PopAsync();
-                }
-            else
+                });
+                // The upload is queued only when a project with this fpMD5 exists; otherwise the
+                // archive stays on disk and a toast is shown.
+                if (pro != null && DatabaseContext.AddUpload(destFile, fpMD5, pro.Name, type))
                 {
+                    UploadManager.Instance.Start(true);
+                    pro.Status = ProjectStatus.Uploading;
                     ac.Dismiss();
-                    DependencyService.Get<IToast>().Show("UnableAddTask".Translate(), true);
-                }
+                    // Two pops leave both the picture page and the page before it.
+                    Application.Current.MainPage.Navigation.PopAsync();
+                    Application.Current.MainPage.Navigation.PopAsync();
+                    }
+                else
+                    {
+                        ac.Dismiss();
+                        DependencyService.Get<IToast>().Show("UnableAddTask".Translate(), true);
+                    }
+            }
+            catch (Exception ex)
+            {
+                // A picture that was deleted or cannot be read stops the submit here, with the
+                // same toast as a task that cannot be added.
+                App.Logger.Error(ex, "提交照片建模异常");
+                ac?.Dismiss();
+                DependencyService.Get<IToast>().Show("UnableAddTask".Translate(), true);
+            }
         }
 
         private Stream GetLogStream()
