@@ -75,6 +75,9 @@ namespace DradaTix.Views.Popups
         protected override void OnDisappearing()
         {
             ViewModel.UnregisterEvents();
+            // A closed popup is not shown again, so the scan it may have started ends with it, on
+            // the UI thread; a later popup's scan is left alone.
+            CrossBluetoothLE.Current.Adapter.StopScanningForDevicesAsync();
            base.OnDisappearing();
         }
         public class BlueConnectionViewModel : BaseViewModel
@@ -488,11 +491,6 @@ namespace DradaTix.Views.Popups
             private void Adapter_ScanTimeoutElapsed(object sender, EventArgs e)
             {
                 OnPropertyChanged(nameof(Title));
-            }
-
-            ~BlueConnectionViewModel()
-            {
-                ble.Adapter.StopScanningForDevicesAsync();
             }
 
             private void Adapter_DeviceDiscovered(object sender, Plugin.BLE.Abstractions.EventArgs.DeviceEventArgs e)

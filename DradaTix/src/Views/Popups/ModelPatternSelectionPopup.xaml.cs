@@ -67,8 +67,9 @@ namespace DradaTix.Views.Popups
                     break;
                 case "脚形取模盒":
                     PopupTools.ClosePopuo(true);
-                    // The scan type passed on is whatever ModelApproach holds now, because this
-                    // case does not set it.
+                    // ModelApproach is set to the feet mode's code first, as the home page's feet
+                    // choice does, so the scan type passed on is the feet mode's.
+                    PreferenceManager.ModelApproach = 6;
                     PopupNavigation.Instance.PushAsync(new ModelNamedPopup("FeetT1".Translate(), "FeetT1".Translate(), PreferenceManager.ModelApproach.ToString(), ""));
                     break;
                 default:
