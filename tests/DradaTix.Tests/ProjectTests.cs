@@ -184,13 +184,19 @@ namespace DradaTix.Tests
             s.Do("swipe", "Page02 |", "up");
             s.Do("swipe", "Page01 |", "up");
             s.WaitFor("Old07 |");
+            // A search pages from its own first page, whatever page the list had reached (the
+            // keyboard's Enter here, the Search tap below).
+            s.Type("[entry] ()", "Old");
+            s.Do("enter", "[entry] Old");
+            Assert.True(SpinWait.SpinUntil(() => !s.Screen.Contains("Busy |"), 10000), s.Screen);
+            s.Do("swipe", "Old26 |", "up");
+            s.WaitFor("Old25 |");
 
-            s.Type("[entry] ()", "age1");
+            s.Type("[entry] Old", "age1");
             s.Tap("[tap] Search");
             s.WaitFor("Page18 |");
             Assert.Equal(9, s.Screen.Split('\n').Count(l => l.Contains("[tap] Page1")));
             Assert.DoesNotContain("Busy |", s.Screen);
-            // A search pages from its own first page, whatever page the list had reached.
             s.Type("[entry] age1", "Old");
             s.Tap("[tap] Search");
             s.WaitFor("Old26 |");

@@ -129,9 +129,9 @@ namespace DradaTix.Views.Tabs
 
         private void SearchBox_Completed(object sender, EventArgs e)
         {
-            // Marks a search so the list shows its result; page 1 is fetched for the typed name.
-            ViewModel.IsSeach = true;
-            Http.GetProjectsAndName(1, SearchBox.Text);
+            // Marks a search so the list shows its result; page 1 is fetched for the typed name
+            // (bound to SeacName) and paging starts again from it.
+            ViewModel.Enter.Execute(null);
         }
 
         private void CheckBox_Focused(object sender, FocusEventArgs e)
